@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+
+namespace HomeHealthPromotion
+{
+    public class ClsLifeHabitInfos
+    {
+        [XmlElement("Data")]
+        public ClsLifeHabitInfo[] clsLifeHabitInfo { get; set; }
+
+        public ClsLifeHabitInfos()
+        {
+            // Slots start null, so callers must check each entry before use.
+            clsLifeHabitInfo = new ClsLifeHabitInfo[2000];
+        }
+    }
+}

@@ -1,0 +1,148 @@
+namespace HomeHealthPromotion
+{
+    using System;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Callers read the pressed button from the DialogResult returned by ShowDialog.
+    /// </summary>
+    public class FormMsg : Form
+    {
+        private IContainer components = null;
+        private GradationButton grbtnCancel;
+        private GradationButton rgbtnOK;
+        public Label lblMsg;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            ComponentResourceManager manager = new ComponentResourceManager(typeof(FormMsg));
+            this.lblMsg = new Label();
+            this.grbtnCancel = new GradationButton();
+            this.rgbtnOK = new GradationButton();
+            base.SuspendLayout();
+            this.lblMsg.AutoSize = true;
+            this.lblMsg.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            this.lblMsg.Location = new Point(0x1c, 0x1f);
+            this.lblMsg.Name = "lblMsg";
+            this.lblMsg.Size = new Size(0xa2, 0x10);
+            this.lblMsg.TabIndex = 15;
+            this.lblMsg.Text = "本当に削除しますか？";
+            this.lblMsg.TextAlign = ContentAlignment.MiddleCenter;
+            this.grbtnCancel.Angle = 90f;
+            this.grbtnCancel.Cursor = Cursors.Hand;
+            this.grbtnCancel.DialogResult = DialogResult.Cancel;
+            this.grbtnCancel.EndColor = Color.White;
+            this.grbtnCancel.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            this.grbtnCancel.Image = (Image)manager.GetObject("grbtnCancel.Image");
+            this.grbtnCancel.Location = new Point(0xc9, 0x49);
+            this.grbtnCancel.Name = "grbtnCancel";
+            this.grbtnCancel.Size = new Size(100, 0x23);
+            this.grbtnCancel.StartColor = Color.Aqua;
+            this.grbtnCancel.TabIndex = 1;
+            this.grbtnCancel.Text = "いいえ";
+            this.grbtnCancel.UseVisualStyleBackColor = true;
+            this.grbtnCancel.Click += new EventHandler(this.grbtnCancel_Click);
+            this.rgbtnOK.Angle = 90f;
+            this.rgbtnOK.Cursor = Cursors.Hand;
+            this.rgbtnOK.DialogResult = DialogResult.OK;
+            this.rgbtnOK.EndColor = Color.White;
+            this.rgbtnOK.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
+            this.rgbtnOK.Image = (Image)manager.GetObject("rgbtnOK.Image");
+            this.rgbtnOK.Location = new Point(0x47, 0x49);
+            this.rgbtnOK.Name = "rgbtnOK";
+            this.rgbtnOK.Size = new Size(100, 0x23);
+            this.rgbtnOK.StartColor = Color.Aqua;
+            this.rgbtnOK.TabIndex = 0;
+            this.rgbtnOK.Text = "はい";
+            this.rgbtnOK.UseVisualStyleBackColor = true;
+            this.rgbtnOK.Click += new EventHandler(this.rgbtnOK_Click);
+            base.AutoScaleDimensions = new SizeF(6f, 12f);
+            base.AutoScaleMode = AutoScaleMode.Font;
+            this.BackColor = Color.LightCyan;
+            base.ClientSize = new Size(0x170, 0x76);
+            base.Controls.Add(this.grbtnCancel);
+            base.Controls.Add(this.rgbtnOK);
+            base.Controls.Add(this.lblMsg);
+            base.FormBorderStyle = FormBorderStyle.FixedDialog;
+            base.MaximizeBox = false;
+            base.MinimizeBox = false;
+            base.Name = "FormMsg";
+            base.ShowIcon = false;
+            base.ShowInTaskbar = false;
+            base.SizeGripStyle = SizeGripStyle.Hide;
+            base.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "メッセージ";
+            base.TopMost = true;
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+
+        public FormMsg()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// iType 1 hides the No button and moves OK to x=120, which centres it: (368 - 100) / 2 =
+        /// 134 minus the border offset. Any other value restores both buttons with OK at x=46.
+        /// </summary>
+        public void SetType(int iType)
+        {
+            if (iType == 1)
+            {
+                this.grbtnCancel.Visible = false;
+                this.rgbtnOK.Location = new Point(120, 0x49);
+            }
+            else
+            {
+                this.grbtnCancel.Visible = true;
+                this.rgbtnOK.Location = new Point(0x2e, 0x49);
+            }
+        }
+
+        public void SetMessage(string strMess)
+        {
+            this.lblMsg.Text = strMess;
+        }
+
+        public void SetMessage(string strMess, string strTitle)
+        {
+            this.lblMsg.Text = strMess;
+            // An empty title falls back to the default caption, and so does a null one, since null
+            // also differs from "".
+            if (strTitle != "")
+            {
+                this.Text = strTitle;
+            }
+            else
+            {
+                this.Text = "メッセージ";
+            }
+        }
+
+        /// <summary>
+        /// DialogResult.Cancel on the button already closes the modal dialog, so Close here only
+        /// matters when shown modelessly.
+        /// </summary>
+        private void grbtnCancel_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void rgbtnOK_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+    }
+}
