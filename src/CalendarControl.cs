@@ -172,6 +172,70 @@ namespace HomeHealthPromotion
 
         /// ---------------------------------------------------------------------------------------------
         /// <summary>
+        ///     指定日の月のカレンダーを作成し、指定日のセルを現在のセルにする
+        /// </summary>
+        /// <param name="dtDay">指定日</param>
+        /// ---------------------------------------------------------------------------------------------
+        public void SetDay(DateTime dtDay)
+        {
+            int iRow;
+            int iCol;
+            int iDay;
+            int iFirstWeek;
+            int iDays;
+
+            m_DispDate = new DateTime(dtDay.Year, dtDay.Month, 1);
+            iFirstWeek = (int)m_DispDate.DayOfWeek;
+            iDays = DateTime.DaysInMonth(dtDay.Year, dtDay.Month);
+
+            // 行動記録データが入っている日のフラグを立てる
+            for (iDay = 0; iDay < m_bDataDay.Length; iDay++)
+            {
+                m_bDataDay[iDay] = false;
+            }
+            for (int i = 0; (i < m_clsDate.Length) && (m_clsDate[i] != null); i++)
+            {
+                if ((m_clsDate[i].iYear == dtDay.Year) && (m_clsDate[i].iMonth == dtDay.Month))
+                {
+                    m_bDataDay[m_clsDate[i].iDay] = true;
+                }
+            }
+
+            // 日曜日から土曜日までの７列×６行に日にちをセットする
+            for (iRow = 0; iRow < 6; iRow++)
+            {
+                for (iCol = 0; iCol < 7; iCol++)
+                {
+                    iDay = iRow * 7 + iCol - iFirstWeek + 1;
+                    if ((iDay >= 1) && (iDay <= iDays))
+                    {
+                        m_strDate[iCol, iRow] = iDay.ToString() + "\n";
+                    }
+                    else
+                    {
+                        m_strDate[iCol, iRow] = "";
+                    }
+                    dataTableMain.Rows[iRow][iCol] = m_strDate[iCol, iRow];
+
+                    // データのある日は日にちの色を変える
+                    if ((m_strDate[iCol, iRow] != "") && m_bDataDay[iDay])
+                    {
+                        this.DGViewMain.Rows[iRow].Cells[iCol].Style.ForeColor = Color.Red;
+                    }
+                    else
+                    {
+                        this.DGViewMain.Rows[iRow].Cells[iCol].Style.ForeColor = Color.Black;
+                    }
+                }
+            }
+
+            // 指定日のセルを現在のセルにする（SelectionChanged が m_DispDate を使うため最後に行う）
+            iDay = dtDay.Day + iFirstWeek - 1;
+            this.DGViewMain.CurrentCell = this.DGViewMain.Rows[iDay / 7].Cells[iDay % 7];
+        }
+
+        /// ---------------------------------------------------------------------------------------------
+        /// <summary>
         ///     選択されている日の選択解除
         /// </summary>
         /// <history>

@@ -1488,6 +1488,12 @@ namespace HomeHealthPromotion
 			// The category must be chosen first, because the calendar and the graph both read
 			// m_iSelectCate.
 			SelectCategory();
+			// 生活習慣・健康状態はグラフの代わりにメモを表示する
+			if(m_iSelectCate == 5 || m_iSelectCate == 6)
+			{
+				GraphCtrlData.Visible = false;
+				pnlMemo.Visible = true;
+			}
 			SetCalendarData();
 			calendarControl.ClearSelDate();
 			calendarControl.SetSelectDay(System.DateTime.Today.Day,false);
@@ -1517,6 +1523,9 @@ namespace HomeHealthPromotion
 			m_lblCategory[idx].Visible = true;
 
 			m_iSelectCate = idx;
+			// 新しいカテゴリーのパネルを読み直すため、選択セルをリセットする
+			m_iSelectRow = -1;
+			m_iSelectCol = -1;
 			// Tab order follows the same index. Tab 5 hosts the lifestyle panel and tab 6 hosts
 			// the condition panel.
 			tabData.SelectedIndex = idx;

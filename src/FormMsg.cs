@@ -15,6 +15,15 @@ namespace HomeHealthPromotion
         private GradationButton rgbtnOK;
         public Label lblMsg;
 
+        //メッセージの種類（1 は OK ボタンのみ）
+        public enum MsgType
+        {
+            OK = 1,
+            WARNING = 1,
+            INFO = 1,
+            OKCANCEL = 2
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))

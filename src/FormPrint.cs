@@ -505,7 +505,7 @@ namespace HomeHealthPromotion
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Weidth[j];
+                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
                     break;
                 }
@@ -624,7 +624,7 @@ namespace HomeHealthPromotion
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Weidth[j];
+                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         break;
@@ -743,7 +743,7 @@ namespace HomeHealthPromotion
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Weidth[j];
+                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         break;
@@ -864,7 +864,7 @@ namespace HomeHealthPromotion
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Weidth[j];
+                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         break;
@@ -972,7 +972,7 @@ namespace HomeHealthPromotion
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Weidth[j];
+                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         break;
@@ -1212,7 +1212,7 @@ namespace HomeHealthPromotion
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Weidth[j];
+                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         // Lifestyle data has no graph. Hiding the picture box and making the grid
@@ -1333,7 +1333,7 @@ namespace HomeHealthPromotion
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Weidth[j];
+                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         // The condition category has no graph either, so this uses the same layout

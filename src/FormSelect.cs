@@ -133,9 +133,9 @@ namespace HomeHealthPromotion {
 			m_clsUserInfo.category.metabolic.check = chkTmp ;
 
 			chkTmp = new Check() ;
-			if( cbCate5Item5.Checked )
-				chkTmp.dCheck1 = 1 ;
 			if( cbCate5Item6.Checked )
+				chkTmp.dCheck1 = 1 ;
+			if( cbCate5Item5.Checked )
 				chkTmp.dCheck2 = 1 ;
 			m_clsUserInfo.category.carePrevention.check = chkTmp ;
 			
@@ -155,7 +155,7 @@ namespace HomeHealthPromotion {
 			m_clsUserInfo.strUpdate = string.Format( "{0:d}/{1:d2}/{2:d2}", DateTime.Today.Year, DateTime.Today.Month, DateTime.Today.Day ) ;
 
 			FormMsg frmMsg = new FormMsg() ;
-			frmMsg.SetType( ExecType.INFO ) ;
+			frmMsg.SetType( (int)FormMsg.MsgType.INFO ) ;
 			frmMsg.SetMessage( "登録しました。", "登録完了" ) ;
 			// ShowDialog blocks, so the window closes only after the user dismisses the
 			// confirmation.
@@ -195,9 +195,9 @@ namespace HomeHealthPromotion {
 			// 介護予防のチェック
 			chkTmp = m_clsUserInfo.category.carePrevention.check ;
 			if( chkTmp.dCheck1 == 1 )
-				cbCate5Item5.Checked = true ;
-			if( chkTmp.dCheck2 == 1 )
 				cbCate5Item6.Checked = true ;
+			if( chkTmp.dCheck2 == 1 )
+				cbCate5Item5.Checked = true ;
 
 			// 生活習慣のチェック
 			chkTmp = m_clsUserInfo.category.lifeHabit.check ;

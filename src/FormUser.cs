@@ -162,7 +162,7 @@ namespace HomeHealthPromotion
             if ("" == tbName.Text)
             {
                 //メッセージ表示
-                m_frmMsg.SetType(MESSAGE_TYPE.OK);
+                m_frmMsg.SetType((int)FormMsg.MsgType.OK);
                 m_frmMsg.SetMessage("ユーザー名が未入力です", "設定エラー");
                 m_frmMsg.ShowDialog();
 
@@ -171,7 +171,7 @@ namespace HomeHealthPromotion
             if (false == ZenkakuCheck(tbName.Text))
             {
                 //メッセージ表示
-                m_frmMsg.SetType(MESSAGE_TYPE.OK);
+                m_frmMsg.SetType((int)FormMsg.MsgType.OK);
                 m_frmMsg.SetMessage("ユーザー名に半角文字が含まれています", "設定エラー");
                 m_frmMsg.ShowDialog();
 
@@ -201,7 +201,7 @@ namespace HomeHealthPromotion
                 (false == cbLifeHabit.Checked))
             {
                 //メッセージ表示
-                m_frmMsg.SetType(MESSAGE_TYPE.OK);
+                m_frmMsg.SetType((int)FormMsg.MsgType.OK);
                 m_frmMsg.SetMessage("項目は１つ以上選択してください", "設定エラー");
                 m_frmMsg.ShowDialog();
 
@@ -240,7 +240,7 @@ namespace HomeHealthPromotion
 
             //メッセージ表示
             string str = string.Format("『 {0:s} 』 を登録しました。", tbName.Text);
-            m_frmMsg.SetType(MESSAGE_TYPE.OK);
+            m_frmMsg.SetType((int)FormMsg.MsgType.OK);
             m_frmMsg.SetMessage(str, "登録完了");
             m_frmMsg.ShowDialog();
 
@@ -257,7 +257,7 @@ namespace HomeHealthPromotion
         {
             //メッセージ表示
             string str = string.Format("『 {0:s} 』 を削除します。", m_clsUserInfoXml.m_UserInfos.clsUserInfo[m_SelectIndex].strName);
-            m_frmMsg.SetType(MESSAGE_TYPE.OKCANCEL);
+            m_frmMsg.SetType((int)FormMsg.MsgType.OKCANCEL);
             m_frmMsg.SetMessage(str, "確認");
             // Cancelling the confirmation leaves both the slot and its file unchanged.
             if (DialogResult.OK != m_frmMsg.ShowDialog())
@@ -360,7 +360,7 @@ namespace HomeHealthPromotion
                 if ((strInData != "") && (false == rgxNum.IsMatch(strInData)))
                 {
                     //メッセージ表示
-                    m_frmMsg.SetType(MESSAGE_TYPE.OK);
+                    m_frmMsg.SetType((int)FormMsg.MsgType.OK);
                     strErr = "「" + strErr + "」に不正な値が含まれています";
                     m_frmMsg.SetMessage(strErr, "設定エラー");
                     m_frmMsg.ShowDialog();

@@ -602,6 +602,7 @@ namespace HomeHealthPromotion
 			cbDiarrh.Checked		= false;
 			cbStom.Checked			= false;
 			cbLumbago.Checked		= false;
+			((FormData)this.Parent.Parent.Parent).tbMemo.Text = "";
 			m_iSelectData			= -1;
 		}
 

@@ -356,6 +356,15 @@ namespace HomeHealthPromotion
             }
         }
 
+        //ＢＭＩ判定（cbBmiJudg のインデックス）
+        private enum EnumPhysBmi
+        {
+            Thin = 1,
+            Medium = 2,
+            Fat = 3,
+            SuperFat = 4
+        }
+
         /// <summary>
         /// ＢＭＩの判定
         /// </summary>

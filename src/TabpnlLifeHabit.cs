@@ -294,6 +294,7 @@ namespace HomeHealthPromotion
             cbSmoking.SelectedIndex = -1;
 
             cbDrinking.SelectedIndex = -1;
+            ((FormData)Parent.Parent.Parent).tbMemo.Text = "";
 
             // Resetting to -1 makes the next save insert a new record.
             m_iSelectData = -1;
