@@ -17,9 +17,18 @@ namespace HomeHealthPromotion.Tests
     {
         const BindingFlags ANY = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
+        // 画面の処理中に起きた例外（Mono の既定の例外ダイアログで止まらないよう受け取る）
+        static Exception s_errThread;
+
+        static Ui()
+        {
+            Application.ThreadException += (s, e) => s_errThread = s_errThread ?? e.Exception;
+        }
+
         // 新しい作業フォルダ（Data\ はその中にできる）
         public static string NewWorkDir()
         {
+            s_errThread = null;
             string strDir = Path.Combine(Path.GetTempPath(), "hhp-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(strDir);
             Directory.SetCurrentDirectory(strDir);
@@ -110,6 +119,7 @@ namespace HomeHealthPromotion.Tests
                 timer.Dispose();
             }
             Assert.True(err == null, "in " + typeof(T).Name + ": " + err);
+            Assert.True(s_errThread == null, "thread exception: " + s_errThread);
         }
     }
 }
