@@ -100,7 +100,9 @@ namespace HomeHealthPromotion
             // 
             // dtpDate
             // 
+            this.dtpDate.CustomFormat = "yyyy/MM/dd";
             this.dtpDate.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dtpDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpDate.Location = new System.Drawing.Point(12, 252);
             this.dtpDate.Name = "dtpDate";
             this.dtpDate.Size = new System.Drawing.Size(150, 23);
@@ -109,6 +111,7 @@ namespace HomeHealthPromotion
             // 
             // lblData1
             // 
+            this.lblData1.AutoSize = true;
             this.lblData1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblData1.Location = new System.Drawing.Point(10, 23);
             this.lblData1.Name = "lblData1";
@@ -128,6 +131,7 @@ namespace HomeHealthPromotion
             // 
             // lblData2
             // 
+            this.lblData2.AutoSize = true;
             this.lblData2.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblData2.Location = new System.Drawing.Point(200, 23);
             this.lblData2.Name = "lblData2";
@@ -147,6 +151,7 @@ namespace HomeHealthPromotion
             // 
             // lblData3
             // 
+            this.lblData3.AutoSize = true;
             this.lblData3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblData3.Location = new System.Drawing.Point(10, 49);
             this.lblData3.Name = "lblData3";
@@ -166,6 +171,7 @@ namespace HomeHealthPromotion
             // 
             // lblData4
             // 
+            this.lblData4.AutoSize = true;
             this.lblData4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblData4.Location = new System.Drawing.Point(200, 49);
             this.lblData4.Name = "lblData4";
@@ -185,6 +191,7 @@ namespace HomeHealthPromotion
             // 
             // lblData5
             // 
+            this.lblData5.AutoSize = true;
             this.lblData5.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblData5.Location = new System.Drawing.Point(10, 75);
             this.lblData5.Name = "lblData5";
@@ -204,6 +211,7 @@ namespace HomeHealthPromotion
             // 
             // lblData6
             // 
+            this.lblData6.AutoSize = true;
             this.lblData6.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblData6.Location = new System.Drawing.Point(200, 75);
             this.lblData6.Name = "lblData6";
@@ -223,6 +231,7 @@ namespace HomeHealthPromotion
             // 
             // lblData7
             // 
+            this.lblData7.AutoSize = true;
             this.lblData7.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblData7.Location = new System.Drawing.Point(10, 101);
             this.lblData7.Name = "lblData7";
@@ -242,6 +251,7 @@ namespace HomeHealthPromotion
             // 
             // lblData8
             // 
+            this.lblData8.AutoSize = true;
             this.lblData8.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblData8.Location = new System.Drawing.Point(200, 101);
             this.lblData8.Name = "lblData8";

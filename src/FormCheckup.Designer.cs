@@ -168,7 +168,9 @@ namespace HomeHealthPromotion
             // 
             // dtpDate
             // 
+            this.dtpDate.CustomFormat = "yyyy/MM/dd";
             this.dtpDate.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dtpDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtpDate.Location = new System.Drawing.Point(12, 442);
             this.dtpDate.Name = "dtpDate";
             this.dtpDate.Size = new System.Drawing.Size(150, 23);
@@ -177,6 +179,7 @@ namespace HomeHealthPromotion
             // 
             // lblHeight
             // 
+            this.lblHeight.AutoSize = true;
             this.lblHeight.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblHeight.Location = new System.Drawing.Point(10, 23);
             this.lblHeight.Name = "lblHeight";
@@ -196,6 +199,7 @@ namespace HomeHealthPromotion
             // 
             // lblWeight
             // 
+            this.lblWeight.AutoSize = true;
             this.lblWeight.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblWeight.Location = new System.Drawing.Point(200, 23);
             this.lblWeight.Name = "lblWeight";
@@ -215,6 +219,7 @@ namespace HomeHealthPromotion
             // 
             // lblBmi
             // 
+            this.lblBmi.AutoSize = true;
             this.lblBmi.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblBmi.Location = new System.Drawing.Point(10, 49);
             this.lblBmi.Name = "lblBmi";
@@ -234,6 +239,7 @@ namespace HomeHealthPromotion
             // 
             // lblBody
             // 
+            this.lblBody.AutoSize = true;
             this.lblBody.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblBody.Location = new System.Drawing.Point(200, 49);
             this.lblBody.Name = "lblBody";
@@ -253,6 +259,7 @@ namespace HomeHealthPromotion
             // 
             // lblEyeR
             // 
+            this.lblEyeR.AutoSize = true;
             this.lblEyeR.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEyeR.Location = new System.Drawing.Point(10, 75);
             this.lblEyeR.Name = "lblEyeR";
@@ -272,6 +279,7 @@ namespace HomeHealthPromotion
             // 
             // lblEyeRH
             // 
+            this.lblEyeRH.AutoSize = true;
             this.lblEyeRH.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEyeRH.Location = new System.Drawing.Point(200, 75);
             this.lblEyeRH.Name = "lblEyeRH";
@@ -291,6 +299,7 @@ namespace HomeHealthPromotion
             // 
             // lblEyeL
             // 
+            this.lblEyeL.AutoSize = true;
             this.lblEyeL.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEyeL.Location = new System.Drawing.Point(10, 101);
             this.lblEyeL.Name = "lblEyeL";
@@ -310,6 +319,7 @@ namespace HomeHealthPromotion
             // 
             // lblEyeLH
             // 
+            this.lblEyeLH.AutoSize = true;
             this.lblEyeLH.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEyeLH.Location = new System.Drawing.Point(200, 101);
             this.lblEyeLH.Name = "lblEyeLH";
@@ -329,6 +339,7 @@ namespace HomeHealthPromotion
             // 
             // lblEarR1
             // 
+            this.lblEarR1.AutoSize = true;
             this.lblEarR1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEarR1.Location = new System.Drawing.Point(10, 127);
             this.lblEarR1.Name = "lblEarR1";
@@ -351,6 +362,7 @@ namespace HomeHealthPromotion
             // 
             // lblEarR4
             // 
+            this.lblEarR4.AutoSize = true;
             this.lblEarR4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEarR4.Location = new System.Drawing.Point(200, 127);
             this.lblEarR4.Name = "lblEarR4";
@@ -373,6 +385,7 @@ namespace HomeHealthPromotion
             // 
             // lblEarL1
             // 
+            this.lblEarL1.AutoSize = true;
             this.lblEarL1.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEarL1.Location = new System.Drawing.Point(10, 153);
             this.lblEarL1.Name = "lblEarL1";
@@ -395,6 +408,7 @@ namespace HomeHealthPromotion
             // 
             // lblEarL4
             // 
+            this.lblEarL4.AutoSize = true;
             this.lblEarL4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEarL4.Location = new System.Drawing.Point(200, 153);
             this.lblEarL4.Name = "lblEarL4";
@@ -451,6 +465,7 @@ namespace HomeHealthPromotion
             // 
             // lblRespDate
             // 
+            this.lblRespDate.AutoSize = true;
             this.lblRespDate.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblRespDate.Location = new System.Drawing.Point(10, 23);
             this.lblRespDate.Name = "lblRespDate";
@@ -469,6 +484,7 @@ namespace HomeHealthPromotion
             // 
             // lblFilmNo
             // 
+            this.lblFilmNo.AutoSize = true;
             this.lblFilmNo.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblFilmNo.Location = new System.Drawing.Point(200, 23);
             this.lblFilmNo.Name = "lblFilmNo";
@@ -488,6 +504,7 @@ namespace HomeHealthPromotion
             // 
             // lblOpinion
             // 
+            this.lblOpinion.AutoSize = true;
             this.lblOpinion.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblOpinion.Location = new System.Drawing.Point(10, 49);
             this.lblOpinion.Name = "lblOpinion";
@@ -526,6 +543,7 @@ namespace HomeHealthPromotion
             // 
             // lblPressureHi
             // 
+            this.lblPressureHi.AutoSize = true;
             this.lblPressureHi.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblPressureHi.Location = new System.Drawing.Point(10, 23);
             this.lblPressureHi.Name = "lblPressureHi";
@@ -545,6 +563,7 @@ namespace HomeHealthPromotion
             // 
             // lblPressureLo
             // 
+            this.lblPressureLo.AutoSize = true;
             this.lblPressureLo.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblPressureLo.Location = new System.Drawing.Point(200, 23);
             this.lblPressureLo.Name = "lblPressureLo";
@@ -564,6 +583,7 @@ namespace HomeHealthPromotion
             // 
             // lblComplexion
             // 
+            this.lblComplexion.AutoSize = true;
             this.lblComplexion.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblComplexion.Location = new System.Drawing.Point(10, 49);
             this.lblComplexion.Name = "lblComplexion";
@@ -583,6 +603,7 @@ namespace HomeHealthPromotion
             // 
             // lblRed
             // 
+            this.lblRed.AutoSize = true;
             this.lblRed.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblRed.Location = new System.Drawing.Point(200, 49);
             this.lblRed.Name = "lblRed";
@@ -602,6 +623,7 @@ namespace HomeHealthPromotion
             // 
             // lblHema
             // 
+            this.lblHema.AutoSize = true;
             this.lblHema.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblHema.Location = new System.Drawing.Point(10, 75);
             this.lblHema.Name = "lblHema";
@@ -621,6 +643,7 @@ namespace HomeHealthPromotion
             // 
             // lblBloodSugar
             // 
+            this.lblBloodSugar.AutoSize = true;
             this.lblBloodSugar.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblBloodSugar.Location = new System.Drawing.Point(200, 75);
             this.lblBloodSugar.Name = "lblBloodSugar";
@@ -640,6 +663,7 @@ namespace HomeHealthPromotion
             // 
             // lblBloodTime
             // 
+            this.lblBloodTime.AutoSize = true;
             this.lblBloodTime.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblBloodTime.Location = new System.Drawing.Point(10, 101);
             this.lblBloodTime.Name = "lblBloodTime";
@@ -686,6 +710,7 @@ namespace HomeHealthPromotion
             // 
             // lblAst
             // 
+            this.lblAst.AutoSize = true;
             this.lblAst.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblAst.Location = new System.Drawing.Point(10, 23);
             this.lblAst.Name = "lblAst";
@@ -705,6 +730,7 @@ namespace HomeHealthPromotion
             // 
             // lblAlt
             // 
+            this.lblAlt.AutoSize = true;
             this.lblAlt.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblAlt.Location = new System.Drawing.Point(200, 23);
             this.lblAlt.Name = "lblAlt";
@@ -724,6 +750,7 @@ namespace HomeHealthPromotion
             // 
             // lblGtp
             // 
+            this.lblGtp.AutoSize = true;
             this.lblGtp.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblGtp.Location = new System.Drawing.Point(10, 49);
             this.lblGtp.Name = "lblGtp";
@@ -743,6 +770,7 @@ namespace HomeHealthPromotion
             // 
             // lblCle
             // 
+            this.lblCle.AutoSize = true;
             this.lblCle.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblCle.Location = new System.Drawing.Point(200, 49);
             this.lblCle.Name = "lblCle";
@@ -780,6 +808,7 @@ namespace HomeHealthPromotion
             // 
             // lblA1c
             // 
+            this.lblA1c.AutoSize = true;
             this.lblA1c.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblA1c.Location = new System.Drawing.Point(10, 23);
             this.lblA1c.Name = "lblA1c";
@@ -799,6 +828,7 @@ namespace HomeHealthPromotion
             // 
             // lblLdl
             // 
+            this.lblLdl.AutoSize = true;
             this.lblLdl.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblLdl.Location = new System.Drawing.Point(200, 23);
             this.lblLdl.Name = "lblLdl";
@@ -818,6 +848,7 @@ namespace HomeHealthPromotion
             // 
             // lblHdl
             // 
+            this.lblHdl.AutoSize = true;
             this.lblHdl.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblHdl.Location = new System.Drawing.Point(10, 49);
             this.lblHdl.Name = "lblHdl";
@@ -837,6 +868,7 @@ namespace HomeHealthPromotion
             // 
             // lblTg
             // 
+            this.lblTg.AutoSize = true;
             this.lblTg.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblTg.Location = new System.Drawing.Point(200, 49);
             this.lblTg.Name = "lblTg";
@@ -874,6 +906,7 @@ namespace HomeHealthPromotion
             // 
             // lblSuger
             // 
+            this.lblSuger.AutoSize = true;
             this.lblSuger.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblSuger.Location = new System.Drawing.Point(10, 23);
             this.lblSuger.Name = "lblSuger";
@@ -899,6 +932,7 @@ namespace HomeHealthPromotion
             // 
             // lblAlbumin
             // 
+            this.lblAlbumin.AutoSize = true;
             this.lblAlbumin.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblAlbumin.Location = new System.Drawing.Point(200, 23);
             this.lblAlbumin.Name = "lblAlbumin";
@@ -924,6 +958,7 @@ namespace HomeHealthPromotion
             // 
             // lblBlood
             // 
+            this.lblBlood.AutoSize = true;
             this.lblBlood.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblBlood.Location = new System.Drawing.Point(10, 49);
             this.lblBlood.Name = "lblBlood";
@@ -965,6 +1000,7 @@ namespace HomeHealthPromotion
             // 
             // lblDigestive
             // 
+            this.lblDigestive.AutoSize = true;
             this.lblDigestive.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblDigestive.Location = new System.Drawing.Point(10, 23);
             this.lblDigestive.Name = "lblDigestive";
@@ -987,6 +1023,7 @@ namespace HomeHealthPromotion
             // 
             // lblEcg
             // 
+            this.lblEcg.AutoSize = true;
             this.lblEcg.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblEcg.Location = new System.Drawing.Point(200, 23);
             this.lblEcg.Name = "lblEcg";
@@ -1009,6 +1046,7 @@ namespace HomeHealthPromotion
             // 
             // lblDefecation
             // 
+            this.lblDefecation.AutoSize = true;
             this.lblDefecation.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblDefecation.Location = new System.Drawing.Point(10, 49);
             this.lblDefecation.Name = "lblDefecation";

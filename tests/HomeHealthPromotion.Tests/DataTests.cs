@@ -66,6 +66,10 @@ namespace HomeHealthPromotion.Tests
                     Ui.Click(fd, "grrbtnCategory" + (iCate + 1));
                     Member.SelectDay(fd, 10);
                     Regist(fd, iCate, "65");
+                    // 記録のある日はカレンダーの日にちの色が変わる
+                    DataGridViewCell cell = Ui.Get<CalendarControl>(fd, "calendarControl").DGViewMain.CurrentCell;
+                    Assert.StartsWith("10\n", cell.Value.ToString());
+                    Assert.Equal(System.Drawing.Color.Red, cell.Style.ForeColor);
                 }
             });
 
