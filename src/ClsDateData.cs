@@ -110,16 +110,19 @@ namespace HomeHealthPromotion
             }
         }
 
-        //半角数値チェック
-        public static bool HalfNumberCheck(FormMsg frmMsg, string strInData, string strErr)
+        //半角数値チェック（入力欄の Tag は項目名）
+        public static bool HalfNumberCheck(FormMsg frmMsg, TextBox[] tbNumber)
         {
             Regex rgxNum = new Regex("^[0-9]+[.]?[0-9]*$");
-            if ((strInData != "") && (false == rgxNum.IsMatch(strInData)))
+            foreach (TextBox tbData in tbNumber)
             {
-                frmMsg.SetType((int)FormMsg.MsgType.OK);
-                frmMsg.SetMessage("「" + strErr + "」に不正な値が含まれています", "設定エラー");
-                frmMsg.ShowDialog();
-                return false;
+                if ((tbData.Text != "") && (false == rgxNum.IsMatch(tbData.Text)))
+                {
+                    frmMsg.SetType((int)FormMsg.MsgType.OK);
+                    frmMsg.SetMessage("「" + tbData.Tag.ToString() + "」に不正な値が含まれています", "設定エラー");
+                    frmMsg.ShowDialog();
+                    return false;
+                }
             }
             return true;
         }

@@ -126,12 +126,9 @@ namespace HomeHealthPromotion
         /// </summary>
         private void grbtnRegist_Click(object sender, EventArgs e)
         {
-            foreach (TextBox tbNumber in m_tbNumber)
+            if (false == ClsDateData.HalfNumberCheck(m_frmMsg, m_tbNumber))
             {
-                if (false == ClsDateData.HalfNumberCheck(m_frmMsg, tbNumber.Text, tbNumber.Tag.ToString()))
-                {
-                    return;
-                }
+                return;
             }
 
             ClsHealthCare clsData = new ClsHealthCare();

@@ -106,8 +106,8 @@ namespace HomeHealthPromotion
             for (int i = 0; i < dataGridView.ColumnCount; i++)
             {
                 // Column widths are copied from the grid on every page, so the printed table
-                // follows whatever widths SetDataIdx last gave each category; columns left at
-                // width 0 take no room on paper.
+                // follows whatever widths SetDataIdx last gave each category; unused columns
+                // are only MinimumWidth wide.
                 cellWidth[i] = dataGridView.Columns[i].Width; //印刷テーブル幅設定
             }
             float thin = 1;
@@ -375,7 +375,7 @@ namespace HomeHealthPromotion
             dataGridView.Height = 266;
 
             // There is one width for each strHeader slot. Slots a category does not fill stay at
-            // width 0, which hides them both on screen and in print.
+            // width 0, which the grid raises to MinimumWidth, a narrow blank column.
             int[] Weidth = new int[strHeader.Length];
 
 
