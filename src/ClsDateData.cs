@@ -37,7 +37,8 @@ namespace HomeHealthPromotion
         //指定日のデータのインデックス（無い場合は -1）
         public static int IndexOf<T>(T[] arrData, string strDate, Func<T, string> fnDate) where T : class
         {
-            for (int i = 0; i < Count(arrData); i++)
+            int iCnt = Count(arrData);
+            for (int i = 0; i < iCnt; i++)
             {
                 if (fnDate(arrData[i]) == strDate)
                 {
@@ -103,8 +104,9 @@ namespace HomeHealthPromotion
         //日付一覧をリストにセットする
         public static void SetDateList<T>(ListBox lbDate, T[] arrData, Func<T, string> fnDate) where T : class
         {
+            int iCnt = Count(arrData);
             lbDate.Items.Clear();
-            for (int i = 0; i < Count(arrData); i++)
+            for (int i = 0; i < iCnt; i++)
             {
                 lbDate.Items.Add(fnDate(arrData[i]));
             }
