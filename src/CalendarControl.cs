@@ -303,6 +303,8 @@ namespace HomeHealthPromotion
                 if ((iSelectRow >= 0) && (iSelectCol >= 0))
                 {
                     this.DGViewMain.Rows[iSelectCol].Cells[iSelectRow].Selected = true;
+                    // 選択中の日も１日にする
+                    m_SelectDate = m_DispDate;
                 }
 
                 // Arguments are row then column, as CellBackColor expects.
@@ -785,7 +787,7 @@ namespace HomeHealthPromotion
         /// ---------------------------------------------------------------------------------------------
         public DateTime GetSelectDate()
         {
-            // Updated only when SetSelectDay finds the day in the grid.
+            // Updated when SetSelectDay finds the day in the grid, and by ClearSelDate.
             return m_SelectDate;
         }
      

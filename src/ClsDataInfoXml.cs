@@ -89,6 +89,7 @@ namespace HomeHealthPromotion
     {
         private string m_strFileName;   // xmlファイル名
         public ClsDataInfos m_DataInfos;    // XMLデータ
+        private bool m_bReadError;      // 読み込みに失敗したか
 
         public ClsDataInfoXml(int iUserIdx)
         {
@@ -147,9 +148,14 @@ namespace HomeHealthPromotion
             m_DataInfos = new ClsDataInfos();
         }
 
-        // シリアル化
-        public void Serialize()
+        // シリアル化（保存しなかったときは false を返す）
+        public bool Serialize()
         {
+            // 読み込めなかったファイルは、空のデータで上書きしないよう保存しない（読込時に知らせている）
+            if (m_bReadError)
+            {
+                return false;
+            }
             try
             {
                 XmlSerializer serializer = new XmlSerializer(typeof(ClsDataInfos));
@@ -171,11 +177,14 @@ namespace HomeHealthPromotion
                 strWriteLine = string.Format("スタックトレース  {0:s}", ex.StackTrace);
                 Trace.WriteLine(strWriteLine);
                 Trace.WriteLine("---------------------------------");
+                FormMsg.ShowWarning("記録データを保存できませんでした。", "保存エラー");
+                return false;
             }
+            return true;
         }
 
-        // デシリアル化
-        public void Deserialize()
+        // デシリアル化（読み込めなかったときはメッセージを出して false を返す）
+        public bool Deserialize()
         {
             try
             {
@@ -200,7 +209,11 @@ namespace HomeHealthPromotion
                 strWriteLine = string.Format("スタックトレース  {0:s}", ex.StackTrace);
                 Trace.WriteLine(strWriteLine);
                 Trace.WriteLine("---------------------------------");
+                m_bReadError = true;
+                FormMsg.ShowWarning("記録データを読み込めませんでした。\nこの記録データは保存しません。", "読込エラー");
+                return false;
             }
+            return true;
         }
     }
 }

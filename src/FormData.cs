@@ -1483,7 +1483,12 @@ namespace HomeHealthPromotion
 			
 			// データ情報を取得
 			m_clsDataInfoXml = new ClsDataInfoXml( m_iSelectUser );
-			m_clsDataInfoXml.Deserialize();
+			// 記録データを読み込めないときは画面を閉じる
+			if( m_clsDataInfoXml.Deserialize() == false )
+			{
+				Close();
+				return;
+			}
 			
 			// The category must be chosen first, because the calendar and the graph both read
 			// m_iSelectCate.
@@ -2424,6 +2429,7 @@ namespace HomeHealthPromotion
 			m_formCheckup = new FormCheckup(ref m_clsDataInfoXml.m_DataInfos.clsHealthCares,m_clsUserInfo.iSex);
 			m_formCheckup.lblName.Text = m_clsUserInfo.strName;
 			m_formCheckup.ShowDialog();
+			m_formCheckup.Dispose();
 		}
 
 		/// <summary>
@@ -2436,6 +2442,7 @@ namespace HomeHealthPromotion
 			m_formCare = new FormCare(ref m_clsDataInfoXml.m_DataInfos.clsCares,m_clsUserInfo.iSex);
 			m_formCare.lblName.Text = m_clsUserInfo.strName;
 			m_formCare.ShowDialog();
+			m_formCare.Dispose();
 		}
 
 		/// <summary>

@@ -68,8 +68,10 @@ namespace HomeHealthPromotion {
 
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e) {
             try {
-                //終了時データを保存
-                m_clsUserInfoXml.Serialize();
+                //終了時データを保存（保存できなかったときは、前回のバックアップを残す）
+                if (m_clsUserInfoXml.Serialize() == false) {
+                    return;
+                }
                 //バックアップを採る
                 string strCurDir = Directory.GetCurrentDirectory();
                 string strBackUpFolder = strCurDir + "\\" + AppData.FOLDER_DATA_BK;

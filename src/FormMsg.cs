@@ -141,6 +141,19 @@ namespace HomeHealthPromotion
         }
 
         /// <summary>
+        /// OK ボタンだけのメッセージを表示する（保存・読込エラー用）
+        /// </summary>
+        public static void ShowWarning(string strMess, string strTitle)
+        {
+            using (FormMsg frmMsg = new FormMsg())
+            {
+                frmMsg.SetType((int)MsgType.WARNING);
+                frmMsg.SetMessage(strMess, strTitle);
+                frmMsg.ShowDialog();
+            }
+        }
+
+        /// <summary>
         /// DialogResult.Cancel on the button already closes the modal dialog, so Close here only
         /// matters when shown modelessly.
         /// </summary>

@@ -144,6 +144,9 @@ namespace HomeHealthPromotion
             Font fontA = new System.Drawing.Font("MS ゴシック", 20, FontStyle.Regular);
             Font fontB = new System.Drawing.Font("MS ゴシック", 20, FontStyle.Regular);
             Font fontC = new System.Drawing.Font("MS ゴシック", 12, FontStyle.Regular);
+            // 罫線のペンはページごとに２本だけ作る
+            Pen penThick = new Pen(Brushes.Black, thick);
+            Pen penThin = new Pen(Brushes.Black, thin);
 
             try
             {
@@ -188,12 +191,12 @@ namespace HomeHealthPromotion
                             rowPos == 0 ||
                             rowPos == dataGridView.Rows.Count)
                         {
-                            e.Graphics.DrawLine(new Pen(Brushes.Black, thick),
+                            e.Graphics.DrawLine(penThick,
                                 startPoint, stopPoint);
                         }
                         else
                         {
-                            e.Graphics.DrawLine(new Pen(Brushes.Black, thin),
+                            e.Graphics.DrawLine(penThin,
                                 startPoint, stopPoint);
                         }
 
@@ -211,12 +214,12 @@ namespace HomeHealthPromotion
                                 // between columns are thin.
                                 if (count == 0 || count == dataGridView.ColumnCount)
                                 {
-                                    e.Graphics.DrawLine(new Pen(Brushes.Black, thick),
+                                    e.Graphics.DrawLine(penThick,
                                     y_startPoint, y_stopPoint);
                                 }
                                 else
                                 {
-                                    e.Graphics.DrawLine(new Pen(Brushes.Black, thin),
+                                    e.Graphics.DrawLine(penThin,
                                         y_startPoint, y_stopPoint);
                                 }
                             }
@@ -284,7 +287,7 @@ namespace HomeHealthPromotion
                         //-----------------------------------------------------
                         if (startPoint.Y > e.MarginBounds.Bottom)
                         {
-                            e.Graphics.DrawLine(new Pen(Brushes.Black),
+                            e.Graphics.DrawLine(Pens.Black,
                                 startPoint, stopPoint);
                             break;
                         }
@@ -302,6 +305,12 @@ namespace HomeHealthPromotion
                         if (m_SelectIdx == 5 || m_SelectIdx == 6)
                         {
                             e.HasMorePages = false;
+                        }
+                        // 表を印刷したページにグラフが入りきらないときは、次のページにグラフだけを印刷する
+                        else if (startPoint.Y > pointY &&
+                                 startPoint.Y + 20 + m_Bitmap.Height * 100 / m_Bitmap.VerticalResolution > e.MarginBounds.Bottom)
+                        {
+                            e.HasMorePages = true;
                         }
                         else
                         {
@@ -324,6 +333,11 @@ namespace HomeHealthPromotion
                 Trace.WriteLine(outString);
                 Trace.WriteLine("---------------------------------");
             }
+            fontA.Dispose();
+            fontB.Dispose();
+            fontC.Dispose();
+            penThick.Dispose();
+            penThin.Dispose();
         }
 
         /// <summary>

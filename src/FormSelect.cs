@@ -160,6 +160,7 @@ namespace HomeHealthPromotion {
 			// ShowDialog blocks, so the window closes only after the user dismisses the
 			// confirmation.
 			frmMsg.ShowDialog() ;
+			frmMsg.Dispose() ;
 
 			Close() ;
 		}

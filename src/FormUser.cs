@@ -301,6 +301,7 @@ namespace HomeHealthPromotion
             // FormSelect receives the slot by ref and may change it, including strUpdate. The
             // label below is refreshed after the dialog closes.
             frmSelect.ShowDialog(this);
+            frmSelect.Dispose();
 
             lblLastUpdate.Text = "最終更新日：" + m_clsUserInfoXml.m_UserInfos.clsUserInfo[m_SelectIndex].strUpdate;
         }

@@ -46,7 +46,7 @@ namespace HomeHealthPromotion
 			set
 			{
 				this.startColor = value;
-				if(this.IsHandleCreated && this.Visible) this.Invalidate();
+				if(this.IsHandleCreated && this.Visible) this.PerformLayout();
 			}
 		}
 
@@ -58,19 +58,19 @@ namespace HomeHealthPromotion
 			set
 			{
 				this.endColor = value;
-				if(this.IsHandleCreated && this.Visible) this.Invalidate();
+				if(this.IsHandleCreated && this.Visible) this.PerformLayout();
 			}
 		}
 
 		[Description("GradationButtonのグラデーションの角度を設定します。"),
-		DisplayName("角度"), Category("Gradation"), DefaultValue(0.0F)]
+		DisplayName("角度"), Category("Gradation"), DefaultValue(90.0F)]
 		public float Angle
 		{
 			get {return this.angle;}
 			set
 			{
 				this.angle = value;
-				if(this.IsHandleCreated && this.Visible) this.Invalidate();
+				if(this.IsHandleCreated && this.Visible) this.PerformLayout();
 			}
 		}
 		#endregion
@@ -94,9 +94,11 @@ namespace HomeHealthPromotion
 		}
 		#endregion
 
-		// ボタンのサイズが変更されたら、背景のGradation画像を新たに作り直す
+		// ボタンのサイズや色が変更されたら、背景のGradation画像を新たに作り直す
 		private void GradationButton_Layout(object sender, LayoutEventArgs e)
 		{
+			// 幅か高さが０のときは画像を作れない
+			if(this.Width == 0 || this.Height == 0) return;
 			Bitmap	bmp	= new Bitmap(this.Width, this.Height);
 			Graphics	g	= Graphics.FromImage(bmp);
 			LinearGradientBrush	br	= new LinearGradientBrush(
@@ -107,8 +109,10 @@ namespace HomeHealthPromotion
 			br.Dispose();
 			g.Dispose();
 
-			// ボタンの背景にGradation画像をセットする
+			// ボタンの背景にGradation画像をセットし、前の画像を解放する
+			Image	imgOld	= this.Image;
 			this.Image	= bmp;
+			if(imgOld != null) imgOld.Dispose();
 		}
 	}
 }

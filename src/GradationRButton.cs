@@ -56,10 +56,10 @@ namespace HomeHealthPromotion
             set
             {
                 startColor = value;
-                //色が変更されたら、再描画する
+                //色が変更されたら、画像を作り直す
                 if (this.IsHandleCreated && this.Visible)
                 {
-                    this.Invalidate();
+                    this.PerformLayout();
                 }
             }
         }
@@ -72,10 +72,10 @@ namespace HomeHealthPromotion
             set
             {
                 endColor = value;
-                //色が変更されたら、再描画する
+                //色が変更されたら、画像を作り直す
                 if (this.IsHandleCreated && this.Visible)
                 {
-                    this.Invalidate();
+                    this.PerformLayout();
                 }
             }
         }
@@ -92,11 +92,11 @@ namespace HomeHealthPromotion
             set
             {
                 angle = value;
-                // Repainting before the handle exists or while hidden is skipped; the gradient
-                // image is rebuilt only in the Layout handler, not on repaint.
+                // Skipped before the handle exists or while hidden; the gradient image is rebuilt
+                // in the Layout handler, which PerformLayout runs.
                 if (this.IsHandleCreated && this.Visible)
                 {
-                    this.Invalidate();
+                    this.PerformLayout();
                 }
             }
         }
@@ -118,11 +118,15 @@ namespace HomeHealthPromotion
         }
 
         /// <summary>
-        /// Creates a new bitmap on every layout pass, and a zero width or height makes the Bitmap
-        /// constructor throw.
+        /// Creates a new bitmap on every layout pass and releases the previous one. A zero width or
+        /// height makes no bitmap, since the Bitmap constructor would throw.
         /// </summary>
         private void GradationRButton_Layout(object sender, LayoutEventArgs e)
         {
+            if (this.Width == 0 || this.Height == 0)
+            {
+                return;
+            }
 
             Bitmap bmp = new Bitmap(this.Width, this.Height);
             Graphics g = Graphics.FromImage(bmp);
@@ -137,8 +141,13 @@ namespace HomeHealthPromotion
             gb.Dispose();
             g.Dispose();
 
-            // レイアウトが更新されたら、画像に書き込み
+            // レイアウトが更新されたら、画像に書き込み、前の画像を解放する
+            Image imgOld = this.Image;
             this.Image = bmp;
+            if (imgOld != null)
+            {
+                imgOld.Dispose();
+            }
         }
     }
 }

@@ -364,7 +364,7 @@ namespace HomeHealthPromotion
                 //タイトル
                 dc.DrawString(clsGraphLine[m_iLIdx].strTitle, fontDraw2, sbrcolorL, 67, 10);
 
-                while (true)
+                while (i < m_Dates.Length)
                 {
                     curX = 0;
                     for (int j = 0; j < m_RangeDate.Length; j++)
@@ -379,9 +379,9 @@ namespace HomeHealthPromotion
                         }
                     }
                    
-                    // The loop ends at the first data date that is not among the range dates.
-                    // m_Dates must therefore list its in-range dates first and in sequence; later
-                    // entries are never reached.
+                    // The loop ends at the first data date that is not among the range dates, or
+                    // at the end of m_Dates. m_Dates must therefore list its in-range dates first
+                    // and in sequence; later entries are never reached.
                     if (curX == 0)
                     {
                         break;
@@ -441,7 +441,7 @@ namespace HomeHealthPromotion
 
                 //タイトル
                 dc.DrawString(clsGraphLine[m_iRIdx].strTitle, fontDraw2, sbrcolorR, pboxGraph.Width - m_iMarginRight - iCalc, 10);
-                while (true)
+                while (i < m_Dates.Length)
                 {
                     curX = 0;
                     for (int j = 0; j < m_RangeDate.Length; j++)
@@ -574,6 +574,12 @@ namespace HomeHealthPromotion
             }
 
             dc.Dispose();
+            // 描画に使ったフォント・ブラシ・ペンを解放する
+            foreach (IDisposable obj in new IDisposable[] { fontDraw1, fontDraw2, sbrWhite, sbrBlack, sbrBlue, sbrRed, sbrGreen, sbrOrange,
+                                                            penBlack, penBlackAxis, penBlue, penRed, penGreen, penOrange, p })
+            {
+                obj.Dispose();
+            }
 
             // Invalidate raises Paint, which copies the finished bitmap onto the picture box.
             pboxGraph.Invalidate();

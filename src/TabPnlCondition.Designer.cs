@@ -604,6 +604,7 @@ namespace HomeHealthPromotion
 			cbLumbago.Checked		= false;
 			((FormData)this.Parent.Parent.Parent).tbMemo.Text = "";
 			m_iSelectData			= -1;
+			clsConditionInfo		= new ClsConditionInfo();
 		}
 
 		protected	void cbGraph_Click( object sender, System.EventArgs e)

@@ -145,13 +145,8 @@ namespace HomeHealthPromotion
             clsCarePreventionInfo.dGrip = ChkParseDouble(tbGrip.Text, keta);
             clsCarePreventionInfo.dUpperBody = ChkParseDouble(tbUpperBody.Text, keta);
             clsCarePreventionInfo.dStayLong = ChkParseDouble(tbStayLong.Text, keta);
-            // BMI is kept only when it could be computed. An empty box leaves the previous value
-            // in place.
-            if (tbBmi.Text != "")
-            {
-                clsCarePreventionInfo.dBmi = ChkParseDouble(tbBmi.Text, keta);
-
-            }
+            // An empty BMI box, as when no weight is entered, stores 0.
+            clsCarePreventionInfo.dBmi = ChkParseDouble(tbBmi.Text, keta);
 
             //ソートして、格納する。
             try
@@ -293,8 +288,9 @@ namespace HomeHealthPromotion
             tbStayLong.Text = "";
             tbBmi.Text = "";
 
-            // After clearing, the next save inserts instead of overwriting.
+            // After clearing, the next save inserts a new entry instead of overwriting.
             m_iSelectData = -1;
+            clsCarePreventionInfo = new ClsCarePreventionInfo();
         }
 
         /// <summary>

@@ -135,11 +135,8 @@ namespace HomeHealthPromotion
             // 便量
             clsChildCareInfo.iToilet = cbToilet.SelectedIndex;
 
-            // カウプ指数
-			if (tbKaup.Text != "" )
-			{
-					clsChildCareInfo.dKaup = ChkParseDouble(tbKaup.Text, 1);
-			}
+            // カウプ指数（体重がなく空欄なら０）
+			clsChildCareInfo.dKaup = ChkParseDouble(tbKaup.Text, 1);
 			
             // データ数
             int iLength;
@@ -313,6 +310,7 @@ namespace HomeHealthPromotion
             // Resetting the selection makes the next save insert a new entry rather than update
             // the old one.
             m_iSelectData = -1;
+            clsChildCareInfo = new ClsChildCareInfo();
         }
 				
 		// 体重か身長が入力された場合にカウプ指数を表示する

@@ -178,8 +178,8 @@ namespace HomeHealthPromotion
             this.clsChildGrowInfo.dOrgansFat = ChkParseDouble(this.tbOrgansFat.Text, 1);
             this.clsChildGrowInfo.dUpperBody = ChkParseDouble(this.tbUpperBody.Text, 0);
             this.clsChildGrowInfo.dStayLong = ChkParseDouble(this.tbStayLong.Text, 1);
-            // An empty BMI box leaves the stored index as it was rather than setting it to zero.
-            if (tbBmi.Text != "") this.clsChildGrowInfo.dBmi = ChkParseDouble(this.tbBmi.Text, 1);
+            // An empty BMI box sets the stored index to zero, so no old index is kept.
+            this.clsChildGrowInfo.dBmi = ChkParseDouble(this.tbBmi.Text, 1);
 
             //------------------------------------------------------------
             // 新規
@@ -333,8 +333,9 @@ namespace HomeHealthPromotion
             this.tbUpperBody.Text = "";
             this.tbStayLong.Text = "";
             this.tbBmi.Text = "";
-            // Clearing also switches the panel back to new-record mode.
+            // Clearing also switches the panel back to new-record mode, with a record of its own.
             m_iSelectData = -1;
+            this.clsChildGrowInfo = new ClsChildGrowInfo();
         }
         #endregion
 
@@ -380,7 +381,7 @@ namespace HomeHealthPromotion
                 if (_dWeight != 0.0 && _dHeight != 0.0)
                 {
                     // 若干計算が違うので分岐
-                    if (m_iAge > 5 && m_iAge < 20)
+                    if (m_iAge < 20)
                     {
                         // ローレル指数
                         _laurel = _dWeight / (_dHeight * _dHeight * _dHeight) * 10000000.0;

@@ -179,12 +179,9 @@ namespace HomeHealthPromotion
 			clsDietInfo.dBodyFat = ChkParseDouble(tbBodyFat.Text, 1);
 			clsDietInfo.dOrgansFat = ChkParseDouble(tbOrgansFat.Text, 1);
 			clsDietInfo.dMetabolicRate = ChkParseDouble(tbMetabolicRate.Text, 1);
-			// tbBmi is read-only and filled by tbWeight_TextChanged; an empty box leaves the
-			// stored index unchanged.
-			if(tbBmi.Text != "")
-			{
-				clsDietInfo.dBmi = ChkParseDouble(tbBmi.Text, 1);
-			}
+			// tbBmi is read-only and filled by tbWeight_TextChanged; an empty box stores 0, so a
+			// record without a weight keeps no old index.
+			clsDietInfo.dBmi = ChkParseDouble(tbBmi.Text, 1);
 
 			// Inserts the edited record only when m_iSelectData is -1; an existing record selected
 			// by SelectData is the same object as clsDietInfo and has already been updated in
@@ -349,6 +346,7 @@ namespace HomeHealthPromotion
 			this.tbBmi.Text = "";
 
 			m_iSelectData = -1;    // 選択データ
+			clsDietInfo = new ClsDietInfo();    // 次の登録は新しいデータにする
 		}
 
 		/// <summary>

@@ -298,6 +298,7 @@ namespace HomeHealthPromotion
 
             // Resetting to -1 makes the next save insert a new record.
             m_iSelectData = -1;
+            clsLifeHabitInfo = new ClsLifeHabitInfo();
         }
 
         /// <summary>

@@ -163,11 +163,8 @@ namespace HomeHealthPromotion
 			clsMetabolicInfo.dBodyFat = ChkParseDouble(tbBodyFat.Text, 1);
 			clsMetabolicInfo.dOrgansFat = ChkParseDouble(tbOrgansFat.Text, 1);
 			clsMetabolicInfo.dMetabolicRate = ChkParseDouble(tbMetabolicRate.Text, 1);
-			// An empty BMI box leaves the record's previous BMI unchanged instead of writing zero.
-			if (tbBmi.Text != "")
-			{
-				clsMetabolicInfo.dBmi = ChkParseDouble(tbBmi.Text, 1);
-			}
+			// An empty BMI box writes zero, so a record without a weight keeps no old BMI.
+			clsMetabolicInfo.dBmi = ChkParseDouble(tbBmi.Text, 1);
 
 			try
 			{
@@ -320,6 +317,7 @@ namespace HomeHealthPromotion
 			tbMetabolicRate.Text = "";
 			tbBmi.Text = "";
 			m_iSelectData = -1;
+			clsMetabolicInfo = new ClsMetabolicInfo();
 		}
 
 		#endregion

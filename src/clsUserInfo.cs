@@ -91,6 +91,7 @@ namespace HomeHealthPromotion
     {
         private string m_strFileName;
         public ClsUserInfos m_UserInfos;
+        private bool m_bReadError;      // 読み込みに失敗したか
         /// <summary>
         /// The data path depends on the current directory at construction time, so starting the
         /// program from another folder reads and writes another file.
@@ -108,10 +109,15 @@ namespace HomeHealthPromotion
 
         /// <summary>
         /// FileMode.Create truncates the existing file before writing, so a failure during
-        /// serialization can leave it partly written.
+        /// serialization can leave it partly written. A failure is shown and gives false.
         /// </summary>
-        public void Serialize()
+        public bool Serialize()
         {
+            // 読み込めなかったファイルは、初期値で上書きしないよう保存しない（読込時に知らせている）
+            if (m_bReadError)
+            {
+                return false;
+            }
             try
             {
                 //XmlSerializerオブジェクトを作成
@@ -136,7 +142,10 @@ namespace HomeHealthPromotion
                 strErr = string.Format("スタックトレース  {0:s}", e.StackTrace);
                 System.Diagnostics.Trace.WriteLine(strErr);
                 System.Diagnostics.Trace.WriteLine("---------------------------------");
+                FormMsg.ShowWarning("ユーザー情報を保存できませんでした。", "保存エラー");
+                return false;
             }
+            return true;
         }
 
         /// <summary>
@@ -181,6 +190,8 @@ namespace HomeHealthPromotion
                 strErr = string.Format("スタックトレース  {0:s}", e.StackTrace);
                 System.Diagnostics.Trace.WriteLine(strErr);
                 System.Diagnostics.Trace.WriteLine("---------------------------------");
+                m_bReadError = true;
+                FormMsg.ShowWarning("ユーザー情報を読み込めませんでした。\nユーザー情報は保存しません。", "読込エラー");
             }
         }
     }

@@ -148,6 +148,11 @@ namespace HomeHealthPromotion.Tests
                 Ui.Click(fd, "grbtnPrev");
                 Member.SelectDay(fd, iDay);
                 Assert.Equal("70.0", Ui.Get<TextBox>(Ui.Get<Control>(fd, "DietCtrl"), "tbWeight").Text);
+
+                // 選択解除で今月の１日が選ばれる
+                CalendarControl calendar = Ui.Get<CalendarControl>(fd, "calendarControl");
+                calendar.ClearSelDate();
+                Assert.Equal(new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1), calendar.GetSelectDate());
             });
 
             ClsDietInfo[] arrSaved = Member.Saved().clsDietInfos.clsDietInfo;
@@ -207,6 +212,81 @@ namespace HomeHealthPromotion.Tests
             {
                 Assert.Contains("データ不足でメッセージがだせません。", Ui.Get<TextBox>(fd, "tbMess").Text);
             });
+            frmMain.Close();
+        }
+
+        [Fact]
+        public void ClearedWeightClearsStoredKaupIndex()
+        {
+            FormMain frmMain = Member.Start(u => u.category.childCare.bUseFlg = true);
+            ClsDataInfos clsInfos = new ClsDataInfos();
+            ClsChildCareInfo clsChild = new ClsChildCareInfo();
+            clsChild.strDate = Member.Date(DateTime.Today);
+            clsChild.dHeight = 70;
+            clsChild.dWeight = 8;
+            clsChild.dKaup = 16.3;
+            clsInfos.clsChildCareInfos.clsChildCareInfo = new[] { clsChild };
+            Member.Save(clsInfos);
+
+            Member.InFormData(frmMain, fd =>
+            {
+                TextBox tbWeight = Ui.Get<TextBox>(Ui.Get<Control>(fd, "ChildCareCtrl"), "tbWeight");
+                Assert.Equal("8.000", tbWeight.Text);
+                tbWeight.Text = "";
+                Regist(fd, 0, "71");
+            });
+
+            ClsChildCareInfo clsSaved = Member.Saved().clsChildCareInfos.clsChildCareInfo.Single();
+            Assert.Equal(71.0, clsSaved.dHeight);
+            Assert.Equal(0.0, clsSaved.dWeight);
+            Assert.Equal(0.0, clsSaved.dKaup);
+            frmMain.Close();
+        }
+
+        [Fact]
+        public void GraphDrawsWhenEveryDateIsInRange()
+        {
+            // データの配列が表示期間の日付だけで埋まっている（末尾に範囲外の日付がない）
+            DateTime[] dtRange = Enumerable.Range(0, 31).Select(i => DateTime.Today.AddDays(i - 30)).ToArray();
+            double[,] dData = new double[4, 31];
+            for (int i = 0; i < 31; i++)
+            {
+                dData[0, i] = 60;
+                dData[1, i] = 22;
+            }
+            ClsUserInfo clsUser = new ClsUserInfo();
+            GraphControl graph = new GraphControl();
+            graph.SetUserInfo(ref clsUser);
+            graph.CreateBmp(600, 280);
+            graph.SetGraphTate(2);
+            graph.SetGraphRange(30, dtRange);
+            graph.SetGraphIdx(0, 1);
+            graph.SetGraphData(dData, dtRange);
+            graph.DrawGraph();
+            graph.SetGraphData(new double[4, 0], new DateTime[0]);
+            graph.DrawGraph();
+        }
+
+        [Fact]
+        public void StoredDataErrorsAreShownAndNothingIsOverwritten()
+        {
+            // 読み込めない記録データは、閉じるときに空のデータで上書きしない
+            FormMain frmMain = Member.Start(u => u.category.diet.bUseFlg = true);
+            string strFile = System.IO.Path.Combine("Data", "User1Data.xml");
+            System.IO.File.WriteAllText(strFile, "<Root><DietInfo>");
+            var listMsg = Ui.Answer(DialogResult.OK, () => Ui.Click(frmMain, "grbtnUser1"));
+            Assert.Equal(new[] { "記録データを読み込めませんでした。\nこの記録データは保存しません。" }, listMsg);
+            Assert.False(Application.OpenForms.OfType<FormData>().Any());
+            Assert.Equal("<Root><DietInfo>", System.IO.File.ReadAllText(strFile));
+
+            // 保存できないときは知らせる
+            System.IO.File.Delete(strFile);
+            listMsg = Ui.Answer(DialogResult.OK, () => Member.InFormData(frmMain, fd =>
+            {
+                System.IO.File.Delete(strFile);
+                System.IO.Directory.CreateDirectory(strFile);
+            }));
+            Assert.Equal(new[] { "記録データを保存できませんでした。" }, listMsg);
             frmMain.Close();
         }
 

@@ -37,5 +37,29 @@ namespace HomeHealthPromotion.Tests
             Assert.Contains("太郎", File.ReadAllText(Path.Combine(strDir, "Data", "UserInfo.xml")));
             Assert.Contains("太郎", File.ReadAllText(Path.Combine(strDir, "DataBackUp", "UserInfo.xml")));
         }
+
+        [Fact]
+        public void UnreadableUserInfoIsNeitherOverwrittenNorBackedUp()
+        {
+            string strDir = Ui.NewWorkDir();
+            Directory.CreateDirectory("Data");
+            File.WriteAllText(Path.Combine("Data", "UserInfo.xml"), "<UserInfos><UserInfo");
+            FormMain frmMain = new FormMain();
+            Assert.Equal(new[] { "ユーザー情報を読み込めませんでした。\nユーザー情報は保存しません。" }, Ui.Answer(DialogResult.OK, () => frmMain.Show()));
+
+            Ui.Answer(DialogResult.OK, () => Ui.Click(frmMain, "grbtnEnd"));
+            Assert.Equal("<UserInfos><UserInfo", File.ReadAllText(Path.Combine(strDir, "Data", "UserInfo.xml")));
+            Assert.False(Directory.Exists(Path.Combine(strDir, "DataBackUp")));
+        }
+
+        [Fact]
+        public void GradationButtonKeepsDesignerAngleAndZeroSize()
+        {
+            GradationButton btn = new GradationButton();
+            btn.Angle = 0;
+            Assert.True(System.ComponentModel.TypeDescriptor.GetProperties(btn)["Angle"].ShouldSerializeValue(btn));
+            btn.Size = new System.Drawing.Size(0, 30);
+            btn.PerformLayout();
+        }
     }
 }
