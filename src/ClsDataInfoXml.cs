@@ -210,7 +210,7 @@ namespace HomeHealthPromotion
                 Trace.WriteLine(strWriteLine);
                 Trace.WriteLine("---------------------------------");
                 m_bReadError = true;
-                FormMsg.ShowWarning("記録データを読み込めませんでした。\nこの記録データは保存しません。", "読込エラー");
+                FormMsg.ShowWarning("記録データを読み込めませんでした（保存しません）。", "読込エラー");
                 return false;
             }
             return true;

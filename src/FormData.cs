@@ -2285,10 +2285,15 @@ namespace HomeHealthPromotion
 		{
 			// All categories are written back at close in one pass. Edits live only in memory
 			// until then.
-			m_clsDataInfoXml.Serialize();
+			bool bSaved = m_clsDataInfoXml.Serialize();
 			FormMain frmMain = (FormMain)this.Owner;
 			// The user info is handed back to the owner's list at the same index it was read from.
 			frmMain.m_clsUserInfoXml.m_UserInfos.clsUserInfo[ m_iSelectUser ] = m_clsUserInfo;
+			// 保存できなかった（読み込めなかった）ときは、終了時のバックアップで前回のバックアップを上書きしない
+			if( bSaved == false )
+			{
+				frmMain.m_bBackUpStop = true;
+			}
 		}
 
 		/// <summary>

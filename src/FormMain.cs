@@ -11,6 +11,7 @@ namespace HomeHealthPromotion {
         public ClsUserInfoXml m_clsUserInfoXml;
         private Button[] m_btnUser;
         private bool m_bShutdownKey;
+        public bool m_bBackUpStop;      //記録データを保存できなかったときは終了時にバックアップしない
 
         //-------------------------------------------
         public FormMain() {
@@ -69,7 +70,7 @@ namespace HomeHealthPromotion {
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e) {
             try {
                 //終了時データを保存（保存できなかったときは、前回のバックアップを残す）
-                if (m_clsUserInfoXml.Serialize() == false) {
+                if ((m_clsUserInfoXml.Serialize() == false) || m_bBackUpStop) {
                     return;
                 }
                 //バックアップを採る

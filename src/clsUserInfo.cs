@@ -191,7 +191,7 @@ namespace HomeHealthPromotion
                 System.Diagnostics.Trace.WriteLine(strErr);
                 System.Diagnostics.Trace.WriteLine("---------------------------------");
                 m_bReadError = true;
-                FormMsg.ShowWarning("ユーザー情報を読み込めませんでした。\nユーザー情報は保存しません。", "読込エラー");
+                FormMsg.ShowWarning("ユーザー情報を読み込めませんでした（保存しません）。", "読込エラー");
             }
         }
     }

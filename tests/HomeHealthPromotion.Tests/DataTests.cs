@@ -275,7 +275,7 @@ namespace HomeHealthPromotion.Tests
             string strFile = System.IO.Path.Combine("Data", "User1Data.xml");
             System.IO.File.WriteAllText(strFile, "<Root><DietInfo>");
             var listMsg = Ui.Answer(DialogResult.OK, () => Ui.Click(frmMain, "grbtnUser1"));
-            Assert.Equal(new[] { "記録データを読み込めませんでした。\nこの記録データは保存しません。" }, listMsg);
+            Assert.Equal(new[] { "記録データを読み込めませんでした（保存しません）。" }, listMsg);
             Assert.False(Application.OpenForms.OfType<FormData>().Any());
             Assert.Equal("<Root><DietInfo>", System.IO.File.ReadAllText(strFile));
 
@@ -287,7 +287,10 @@ namespace HomeHealthPromotion.Tests
                 System.IO.Directory.CreateDirectory(strFile);
             }));
             Assert.Equal(new[] { "記録データを保存できませんでした。" }, listMsg);
+
+            // 前回のバックアップは上書きしない
             frmMain.Close();
+            Assert.False(System.IO.Directory.Exists("DataBackUp"));
         }
 
         static int ListRows(FormData fd)

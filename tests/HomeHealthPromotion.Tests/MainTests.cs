@@ -45,7 +45,7 @@ namespace HomeHealthPromotion.Tests
             Directory.CreateDirectory("Data");
             File.WriteAllText(Path.Combine("Data", "UserInfo.xml"), "<UserInfos><UserInfo");
             FormMain frmMain = new FormMain();
-            Assert.Equal(new[] { "ユーザー情報を読み込めませんでした。\nユーザー情報は保存しません。" }, Ui.Answer(DialogResult.OK, () => frmMain.Show()));
+            Assert.Equal(new[] { "ユーザー情報を読み込めませんでした（保存しません）。" }, Ui.Answer(DialogResult.OK, () => frmMain.Show()));
 
             Ui.Answer(DialogResult.OK, () => Ui.Click(frmMain, "grbtnEnd"));
             Assert.Equal("<UserInfos><UserInfo", File.ReadAllText(Path.Combine(strDir, "Data", "UserInfo.xml")));
