@@ -1,10 +1,10 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
 namespace HomeHealthPromotion
 {
-    using System;
-    using System.ComponentModel;
-    using System.Drawing;
-    using System.Windows.Forms;
-
     /// <summary>
     /// Callers read the pressed button from the DialogResult returned by ShowDialog.
     /// </summary>
@@ -35,16 +35,16 @@ namespace HomeHealthPromotion
 
         private void InitializeComponent()
         {
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(FormMsg));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(FormMsg));
             this.lblMsg = new Label();
             this.grbtnCancel = new GradationButton();
             this.rgbtnOK = new GradationButton();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.lblMsg.AutoSize = true;
-            this.lblMsg.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
-            this.lblMsg.Location = new Point(0x1c, 0x1f);
+            this.lblMsg.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
+            this.lblMsg.Location = new Point(28, 31);
             this.lblMsg.Name = "lblMsg";
-            this.lblMsg.Size = new Size(0xa2, 0x10);
+            this.lblMsg.Size = new Size(162, 16);
             this.lblMsg.TabIndex = 15;
             this.lblMsg.Text = "本当に削除しますか？";
             this.lblMsg.TextAlign = ContentAlignment.MiddleCenter;
@@ -52,11 +52,11 @@ namespace HomeHealthPromotion
             this.grbtnCancel.Cursor = Cursors.Hand;
             this.grbtnCancel.DialogResult = DialogResult.Cancel;
             this.grbtnCancel.EndColor = Color.White;
-            this.grbtnCancel.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
-            this.grbtnCancel.Image = (Image)manager.GetObject("grbtnCancel.Image");
-            this.grbtnCancel.Location = new Point(0xc9, 0x49);
+            this.grbtnCancel.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
+            this.grbtnCancel.Image = (Image)resources.GetObject("grbtnCancel.Image");
+            this.grbtnCancel.Location = new Point(201, 73);
             this.grbtnCancel.Name = "grbtnCancel";
-            this.grbtnCancel.Size = new Size(100, 0x23);
+            this.grbtnCancel.Size = new Size(100, 35);
             this.grbtnCancel.StartColor = Color.Aqua;
             this.grbtnCancel.TabIndex = 1;
             this.grbtnCancel.Text = "いいえ";
@@ -66,35 +66,35 @@ namespace HomeHealthPromotion
             this.rgbtnOK.Cursor = Cursors.Hand;
             this.rgbtnOK.DialogResult = DialogResult.OK;
             this.rgbtnOK.EndColor = Color.White;
-            this.rgbtnOK.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, 0x80);
-            this.rgbtnOK.Image = (Image)manager.GetObject("rgbtnOK.Image");
-            this.rgbtnOK.Location = new Point(0x47, 0x49);
+            this.rgbtnOK.Font = new Font("MS UI Gothic", 12f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(128)));
+            this.rgbtnOK.Image = (Image)resources.GetObject("rgbtnOK.Image");
+            this.rgbtnOK.Location = new Point(71, 73);
             this.rgbtnOK.Name = "rgbtnOK";
-            this.rgbtnOK.Size = new Size(100, 0x23);
+            this.rgbtnOK.Size = new Size(100, 35);
             this.rgbtnOK.StartColor = Color.Aqua;
             this.rgbtnOK.TabIndex = 0;
             this.rgbtnOK.Text = "はい";
             this.rgbtnOK.UseVisualStyleBackColor = true;
             this.rgbtnOK.Click += new EventHandler(this.rgbtnOK_Click);
-            base.AutoScaleDimensions = new SizeF(6f, 12f);
-            base.AutoScaleMode = AutoScaleMode.Font;
+            this.AutoScaleDimensions = new SizeF(6f, 12f);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.LightCyan;
-            base.ClientSize = new Size(0x170, 0x76);
-            base.Controls.Add(this.grbtnCancel);
-            base.Controls.Add(this.rgbtnOK);
-            base.Controls.Add(this.lblMsg);
-            base.FormBorderStyle = FormBorderStyle.FixedDialog;
-            base.MaximizeBox = false;
-            base.MinimizeBox = false;
-            base.Name = "FormMsg";
-            base.ShowIcon = false;
-            base.ShowInTaskbar = false;
-            base.SizeGripStyle = SizeGripStyle.Hide;
-            base.StartPosition = FormStartPosition.CenterParent;
+            this.ClientSize = new Size(368, 118);
+            this.Controls.Add(this.grbtnCancel);
+            this.Controls.Add(this.rgbtnOK);
+            this.Controls.Add(this.lblMsg);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FormMsg";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.SizeGripStyle = SizeGripStyle.Hide;
+            this.StartPosition = FormStartPosition.CenterParent;
             this.Text = "メッセージ";
-            base.TopMost = true;
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            this.TopMost = true;
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
         public FormMsg()
@@ -111,12 +111,12 @@ namespace HomeHealthPromotion
             if (iType == 1)
             {
                 this.grbtnCancel.Visible = false;
-                this.rgbtnOK.Location = new Point(120, 0x49);
+                this.rgbtnOK.Location = new Point(120, 73);
             }
             else
             {
                 this.grbtnCancel.Visible = true;
-                this.rgbtnOK.Location = new Point(0x2e, 0x49);
+                this.rgbtnOK.Location = new Point(46, 73);
             }
         }
 
@@ -159,12 +159,12 @@ namespace HomeHealthPromotion
         /// </summary>
         private void grbtnCancel_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
 
         private void rgbtnOK_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
     }
 }
