@@ -29,7 +29,7 @@ namespace HomeHealthPromotion
             // Indexed [column, row]: 7 weekday columns (Sunday first) by 6 week rows, which is
             // enough for any month layout.
             m_strDate = new String[7, 6];
-            m_clsDate = new ClsDate[2000];
+            m_clsDate = new ClsDate[AppData.MAX_DATA];
             // Sized 32 so a day of the month (1 to 31) can be used directly as the index, leaving
             // index 0 unused.
             m_bDataDay = new Boolean[32];
@@ -651,7 +651,7 @@ namespace HomeHealthPromotion
             String[] strSplit = new String[3];
 
             // データの初期化
-            for (int iClear = 0; iClear < 2000; iClear++)
+            for (int iClear = 0; iClear < AppData.MAX_DATA; iClear++)
             {
                 if (m_clsDate[iClear] == null)
                 {
@@ -668,12 +668,12 @@ namespace HomeHealthPromotion
             // entries at index 0 and 1.
             while (true)
             {
-                if (iCnt >= 2000)
+                if (iCnt >= AppData.MAX_DATA)
                 {
                     break;
                 }
 
-                if (i >= 2000)
+                if (i >= AppData.MAX_DATA)
                 {
                     return;
 

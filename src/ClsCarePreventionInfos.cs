@@ -15,7 +15,7 @@ namespace HomeHealthPromotion
         {
             // Holds up to 2000 entries with null slots unused; loading replaces this array with
             // one sized to the file's Data elements.
-            clsCarePreventionInfo = new ClsCarePreventionInfo[2000];
+            clsCarePreventionInfo = new ClsCarePreventionInfo[AppData.MAX_DATA];
         }
     }
 }

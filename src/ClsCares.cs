@@ -15,7 +15,7 @@ namespace HomeHealthPromotion
         /// </summary>
         public ClsCares()
         {
-            clsCare = new ClsCare[2000]; //先給2000筆紀錄空間去存取, 不能不設置數量
+            clsCare = new ClsCare[AppData.MAX_DATA]; //先給2000筆紀錄空間去存取, 不能不設置數量
         }
     }
 }

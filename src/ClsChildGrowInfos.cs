@@ -13,7 +13,7 @@ namespace HomeHealthPromotion
 
         public ClsChildGrowInfos()
         {
-            clsChildGrowInfo = new ClsChildGrowInfo[2000]; //先給2000筆紀錄空間去存取, 不能不設置數量
+            clsChildGrowInfo = new ClsChildGrowInfo[AppData.MAX_DATA]; //先給2000筆紀錄空間去存取, 不能不設置數量
         }
     }
 }

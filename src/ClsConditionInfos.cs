@@ -15,7 +15,7 @@ namespace HomeHealthPromotion
         {
             // Fixed at 2000 slots, all null until filled; XmlSerializer skips null entries, and on
             // load the array is replaced by one sized to the elements read.
-            clsConditionInfo = new ClsConditionInfo[2000];
+            clsConditionInfo = new ClsConditionInfo[AppData.MAX_DATA];
         }
     }
 }

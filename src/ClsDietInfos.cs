@@ -12,7 +12,7 @@ namespace HomeHealthPromotion
 
         public ClsDietInfos()
         {
-            clsDietInfo = new ClsDietInfo[2000]; //先給2000筆紀錄空間去存取, 不能不設置數量
+            clsDietInfo = new ClsDietInfo[AppData.MAX_DATA]; //先給2000筆紀錄空間去存取, 不能不設置數量
         }
     }
 }

@@ -119,7 +119,7 @@ namespace HomeHealthPromotion
             // The array is presized to 2000 null slots, so readers must skip null entries and the
             // count of real entries is not the array length. XmlSerializer writes no element for a
             // null slot.
-            clsChildCareInfo = new ClsChildCareInfo[2000];
+            clsChildCareInfo = new ClsChildCareInfo[AppData.MAX_DATA];
         }
     }
 }

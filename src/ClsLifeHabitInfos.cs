@@ -11,7 +11,7 @@ namespace HomeHealthPromotion
         public ClsLifeHabitInfos()
         {
             // Slots start null, so callers must check each entry before use.
-            clsLifeHabitInfo = new ClsLifeHabitInfo[2000];
+            clsLifeHabitInfo = new ClsLifeHabitInfo[AppData.MAX_DATA];
         }
     }
 }

@@ -1651,7 +1651,7 @@ namespace HomeHealthPromotion
 			// Dates are passed to the calendar in stored order. The calendar's selected data index
 			// is taken as an index into this same stored array, and the delete handler relies on
 			// that.
-			string[] strData = new string[2000];
+			string[] strData = new string[AppData.MAX_DATA];
 			int      iSetCount = 0;
 			switch( m_iSelectCate )
 			{
@@ -1817,8 +1817,8 @@ namespace HomeHealthPromotion
 		{
 			// Fixed buffers of 2000 entries. A category is assumed never to have more than 2000
 			// records inside the range, or the index runs past the end.
-			double[,]	dData=new double[4,2000];
-			System.DateTime[] dtArray = new System.DateTime[ 2000 ];
+			double[,]	dData=new double[4,AppData.MAX_DATA];
+			System.DateTime[] dtArray = new System.DateTime[ AppData.MAX_DATA ];
 			int iGraphCnt = 0;
 			int s1, s2;
 			int iIdx1 = 1,iIdx2 = 0;
@@ -1855,7 +1855,7 @@ namespace HomeHealthPromotion
 			switch( m_iSelectCate )
 			{
 			case 0:
-				ClsChildCareInfo[] arrCcInfo = new ClsChildCareInfo[ 2000 ];
+				ClsChildCareInfo[] arrCcInfo = new ClsChildCareInfo[ AppData.MAX_DATA ];
 				if(m_clsDataInfoXml.m_DataInfos.clsChildCareInfos.clsChildCareInfo != null)
 				{
 					foreach(ClsChildCareInfo clsData in m_clsDataInfoXml.m_DataInfos.clsChildCareInfos.clsChildCareInfo )
@@ -1884,7 +1884,7 @@ namespace HomeHealthPromotion
 				iIdx2 = this.ChildCareCtrl.m_cbChk2;
 				break;
 			case 1:
-				ClsChildGrowInfo[] arrCgInfo = new ClsChildGrowInfo[ 2000 ];
+				ClsChildGrowInfo[] arrCgInfo = new ClsChildGrowInfo[ AppData.MAX_DATA ];
 				if(m_clsDataInfoXml.m_DataInfos.clsChildGrowInfos.clsChildGrowInfo != null)
 				{
 					foreach(ClsChildGrowInfo clsData in m_clsDataInfoXml.m_DataInfos.clsChildGrowInfos.clsChildGrowInfo)
@@ -1911,7 +1911,7 @@ namespace HomeHealthPromotion
 				iIdx2 = this.ChildGrowCtrl.m_cbChk2;
 				break;
 			case 2:
-				ClsDietInfo[] arrDietInfo = new ClsDietInfo[ 2000 ];
+				ClsDietInfo[] arrDietInfo = new ClsDietInfo[ AppData.MAX_DATA ];
 				if(m_clsDataInfoXml.m_DataInfos.clsDietInfos.clsDietInfo != null)
 				{
 					foreach(ClsDietInfo clsData in m_clsDataInfoXml.m_DataInfos.clsDietInfos.clsDietInfo)
@@ -1938,7 +1938,7 @@ namespace HomeHealthPromotion
 				iIdx2 = this.DietCtrl.m_cbChk2;
 				break;
 			case 3:
-				ClsMetabolicInfo[] arrMetabolic = new ClsMetabolicInfo[ 2000 ];
+				ClsMetabolicInfo[] arrMetabolic = new ClsMetabolicInfo[ AppData.MAX_DATA ];
 				if(m_clsDataInfoXml.m_DataInfos.clsMetabolicInfos.clsMetabolicInfo != null)
 				{
 					foreach(ClsMetabolicInfo clsData in m_clsDataInfoXml.m_DataInfos.clsMetabolicInfos.clsMetabolicInfo)
@@ -1965,7 +1965,7 @@ namespace HomeHealthPromotion
 				iIdx2 = this.MetabolicCtrl.m_cbChk2;
 				break;
 			case 4:
-				ClsCarePreventionInfo[] arrCarePrevention = new ClsCarePreventionInfo[ 2000 ];
+				ClsCarePreventionInfo[] arrCarePrevention = new ClsCarePreventionInfo[ AppData.MAX_DATA ];
 				if(m_clsDataInfoXml.m_DataInfos.clsCarePreventionInfos.clsCarePreventionInfo != null)
 				{
 					foreach(ClsCarePreventionInfo clsData in m_clsDataInfoXml.m_DataInfos.clsCarePreventionInfos.clsCarePreventionInfo)
@@ -1992,7 +1992,7 @@ namespace HomeHealthPromotion
 				iIdx2 = this.CarePreventionCtrl.m_cbChk2;
 				break;
 			case 5:
-				ClsLifeHabitInfo[] arrLifeHabitInfo = new ClsLifeHabitInfo[ 2000 ];
+				ClsLifeHabitInfo[] arrLifeHabitInfo = new ClsLifeHabitInfo[ AppData.MAX_DATA ];
 				if(m_clsDataInfoXml.m_DataInfos.clsLifeHabitInfos.clsLifeHabitInfo != null)
 				{
 					foreach(ClsLifeHabitInfo clsData in m_clsDataInfoXml.m_DataInfos.clsLifeHabitInfos.clsLifeHabitInfo)
@@ -2019,7 +2019,7 @@ namespace HomeHealthPromotion
 				m_formPrint.SetDataIdx( m_iSelectCate );
 				break;
 			case 6:
-				ClsConditionInfo[] arrCondition = new ClsConditionInfo[ 2000 ];
+				ClsConditionInfo[] arrCondition = new ClsConditionInfo[ AppData.MAX_DATA ];
 				if(m_clsDataInfoXml.m_DataInfos.clsConditionInfos.clsConditionInfo != null)
 				{
 					foreach(ClsConditionInfo clsData in m_clsDataInfoXml.m_DataInfos.clsConditionInfos.clsConditionInfo)
@@ -2638,7 +2638,7 @@ namespace HomeHealthPromotion
 						// period below that is kept as 0 and skipped in the trend. If the newest
 						// period is below it, the loop stops. The later periods then stay 0, so no
 						// trend is shown either.
-						if(iCnt < 4)
+						if(iCnt < AppData.MIN_DATA_CNT)
 						{
 							dAve4[k] = (double)0;
 							if(k != 0)
@@ -2738,7 +2738,7 @@ namespace HomeHealthPromotion
 								}
 							}
 						}
-						if(iCnt < 4)
+						if(iCnt < AppData.MIN_DATA_CNT)
 						{
 							dAve4[k] = (double)0;
 							if(k != 0)
@@ -2862,7 +2862,7 @@ namespace HomeHealthPromotion
 								}
 							}
 						}
-						if(iCnt < 4)
+						if(iCnt < AppData.MIN_DATA_CNT)
 						{
 							dAve4[k] = (double)0;
 							if(k != 0)
@@ -2999,7 +2999,7 @@ namespace HomeHealthPromotion
 								}
 							}
 						}
-						if(iCnt < 4)
+						if(iCnt < AppData.MIN_DATA_CNT)
 						{
 							dAve4[k] = (double)0;
 							if(k != 0)
@@ -3108,7 +3108,7 @@ namespace HomeHealthPromotion
 								}
 							}
 						}
-						if(iCnt < 4)
+						if(iCnt < AppData.MIN_DATA_CNT)
 						{
 							dAve4[k] = (double)0;
 							if(k != 0)
@@ -3245,7 +3245,7 @@ namespace HomeHealthPromotion
 					}
 					// The lifestyle advice needs at least 4 recorded days in the newest period.
 					// Each part also has its own minimum.
-					if(iCnt < 4)
+					if(iCnt < AppData.MIN_DATA_CNT)
 					{
 						m_strMessage2 = "データ不足でメッセージがだせません。\n２週間に４回以上データを入力してください。";
 					}
@@ -3345,7 +3345,7 @@ namespace HomeHealthPromotion
 							iCnt++;
 						}
 					}
-					if(iCnt < 4)
+					if(iCnt < AppData.MIN_DATA_CNT)
 					{
 						m_strMessage2 = "データ不足でメッセージがだせません。\n２週間に４回以上データを入力してください。";
 					}

@@ -61,7 +61,7 @@ namespace HomeHealthPromotion
             if (null != m_clsUserInfoXml.m_UserInfos.clsUserInfo)
             {
                 // There are exactly eight user slots, the same number as the buttons and labels.
-                for (int i = 0; i < 8; i++)
+                for (int i = 0; i < AppData.MAX_USER; i++)
                 {
                     if ((null != m_clsUserInfoXml.m_UserInfos.clsUserInfo[i]) && ("" != m_clsUserInfoXml.m_UserInfos.clsUserInfo[i].strName))
                     {

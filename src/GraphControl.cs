@@ -69,10 +69,10 @@ namespace HomeHealthPromotion
         {
             InitializeComponent();
 
-            m_iMarginLeft     = 70;
-            m_iMarginRight    = 70;
-            m_iMarginTop      = 10;
-            m_iMarginBottom   = 30;
+            m_iMarginLeft     = AppGraph.DEF_MARGIN_LEFT;
+            m_iMarginRight    = AppGraph.DEF_MARGIN_RIGHT;
+            m_iMarginTop      = AppGraph.DEF_MARGIN_TOP;
+            m_iMarginBottom   = AppGraph.DEF_MARGIN_BOTTOM;
         }
 
         //=============================================================================
@@ -357,7 +357,7 @@ namespace HomeHealthPromotion
             int i = 0;
             double dPrevX = 0, dPrevY = 0;
             double curX = 0, curY = 0;
-            int iAdd = 10;
+            int iAdd = AppGraph.DEF_DOTSIZE;
  
             if (m_iLIdx != (-1))
             {

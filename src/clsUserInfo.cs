@@ -54,7 +54,7 @@ namespace HomeHealthPromotion
         public ClsUserInfos()
         {
             // メモリ確保
-            clsUserInfo = new ClsUserInfo[8];
+            clsUserInfo = new ClsUserInfo[AppData.MAX_USER];
             clsUserInfo[0] = new ClsUserInfo();
             clsUserInfo[1] = new ClsUserInfo();
             clsUserInfo[2] = new ClsUserInfo();

@@ -232,7 +232,7 @@ namespace HomeHealthPromotion
         public ClsHealthCares()
         {
             // All 2000 slots start null; callers must create each record before using it.
-            clsHealthCare = new ClsHealthCare[2000];            // 配列確保
+            clsHealthCare = new ClsHealthCare[AppData.MAX_DATA];            // 配列確保
         }
     }
 }

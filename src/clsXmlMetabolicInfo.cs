@@ -58,7 +58,7 @@ namespace HomeHealthPromotion
         public ClsMetabolicInfo[] clsMetabolicInfo { get; set; }      // 配列は最大2000個のデータ保持とする
         public ClsMetabolicInfos()
         {
-            clsMetabolicInfo = new ClsMetabolicInfo[2000];            // 配列確保
+            clsMetabolicInfo = new ClsMetabolicInfo[AppData.MAX_DATA];            // 配列確保
         }
     }
 }
