@@ -15,11 +15,6 @@ namespace HomeHealthPromotion
         private ClsCares m_clsCares;
 
         /// <summary>
-        /// 性別
-        /// </summary>
-        private int m_iSex;
-
-        /// <summary>
         /// 数値入力欄（Tag は項目名）
         /// </summary>
         private TextBox[] m_tbNumber;
@@ -43,7 +38,6 @@ namespace HomeHealthPromotion
 
             m_tbNumber = new TextBox[] { tbData1, tbData2, tbData3, tbData4, tbData5, tbData6, tbData7, tbData8 };
             m_clsCares = clsCares;
-            m_iSex = iSex;
             m_frmMsg = new FormMsg();
 
             ClsDateData.SetDateList(lbDate, m_clsCares.clsCare, c => c.strDate);

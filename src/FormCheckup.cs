@@ -15,11 +15,6 @@ namespace HomeHealthPromotion
         private ClsHealthCares m_clsHealthCares;
 
         /// <summary>
-        /// 性別
-        /// </summary>
-        private int m_iSex;
-
-        /// <summary>
         /// 数値入力欄（Tag は項目名）
         /// </summary>
         private TextBox[] m_tbNumber;
@@ -47,7 +42,6 @@ namespace HomeHealthPromotion
                 tbAst, tbAlt, tbGtp, tbCle, tbA1c, tbLdl, tbHdl, tbTg
             };
             m_clsHealthCares = clsHealthCares;
-            m_iSex = iSex;
             m_frmMsg = new FormMsg();
 
             ClsDateData.SetDateList(lbDate, m_clsHealthCares.clsHealthCare, c => c.strDate);

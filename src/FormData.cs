@@ -1755,7 +1755,6 @@ namespace HomeHealthPromotion
 		/// <param name="e"></param>
 		private void calendarControl_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{
-			ClsChildCareInfo clsChData = new ClsChildCareInfo();
 			// While the month buttons move the calendar, paint events must not reload the tab
 			// panels or the graph.
 			if(!m_bPrintStop)
@@ -1834,18 +1833,12 @@ namespace HomeHealthPromotion
 			// Holds one date per day including both ends. Example: 180 days gives 181 entries.
 			System.DateTime[] dtRange = new System.DateTime[(int)dDays + 1 ];
 				
-			int sYr1 = prevDay.Year;
-			int sMn1 = prevDay.Month;
-			int sDy1 = prevDay.Day;
-				
 			// These bounds use the same "yyyy/MM/dd" form as strDate, so that the string
 			// comparisons below act as date comparisons.
 			string strT1 = string.Format("{0:d}/{1:d2}/{2:d2}", prevDay.Year, prevDay.Month ,prevDay.Day );
 			string strT2 = string.Format("{0:d}/{1:d2}/{2:d2}", selDay.Year, selDay.Month ,selDay.Day );
 				
-			string[] strDate = new string[3];
-			int  iCp1 = 0;
-			int  iCp2 = 1;
+			string[] strDate;
 			for ( int iCnt=0; iCnt<dtRange.Length; iCnt++ )
 			{
 				dtRange[ iCnt ] = prevDay;
@@ -2003,10 +1996,10 @@ namespace HomeHealthPromotion
 						{
 							// This category has no numeric series. Zeros keep the dates aligned
 							// with the other arrays.
-							dData[ 0, iGraphCnt ] = (double)0;
-							dData[ 1, iGraphCnt ] = (double)0;
-							dData[ 2, iGraphCnt ] = (double)0;
-							dData[ 3, iGraphCnt ] = (double)0;
+							dData[ 0, iGraphCnt ] = 0;
+							dData[ 1, iGraphCnt ] = 0;
+							dData[ 2, iGraphCnt ] = 0;
+							dData[ 3, iGraphCnt ] = 0;
 							
 							strDate = clsData.strDate.Split('/');
 							dtArray[iGraphCnt] = new System.DateTime(int.Parse(strDate[0]),int.Parse(strDate[1]),int.Parse(strDate[2]));
@@ -2028,10 +2021,10 @@ namespace HomeHealthPromotion
 						s2 = strT2.CompareTo( clsData.strDate );
 						if( (s1 <= 0) && (s2 >= 0) )
 						{
-							dData[ 0, iGraphCnt ] = (double)0;
-							dData[ 1, iGraphCnt ] = (double)0;
-							dData[ 2, iGraphCnt ] = (double)0;
-							dData[ 3, iGraphCnt ] = (double)0;
+							dData[ 0, iGraphCnt ] = 0;
+							dData[ 1, iGraphCnt ] = 0;
+							dData[ 2, iGraphCnt ] = 0;
+							dData[ 3, iGraphCnt ] = 0;
 							
 							strDate = clsData.strDate.Split('/');
 							dtArray[iGraphCnt] = new System.DateTime(int.Parse(strDate[0]),int.Parse(strDate[1]),int.Parse(strDate[2]));
@@ -2458,48 +2451,48 @@ namespace HomeHealthPromotion
 			// A check value of 0 hides the matching optional input on that category's panel.
 			Check clsCheck = m_clsUserInfo.category.grow.check;  
 			ChildGrowCtrl.cbOrange.Visible = false;
-			if( clsCheck.dCheck1 == (double)0 )
+			if( clsCheck.dCheck1 == 0 )
 			{
 				ChildGrowCtrl.lblBodyFat.Visible = false;
 				ChildGrowCtrl.tbBodyFat.Visible = false;
 				ChildGrowCtrl.cbGreen.Visible = false;
 			}
-			if( clsCheck.dCheck2 == (double)0 )
+			if( clsCheck.dCheck2 == 0 )
 			{
 				ChildGrowCtrl.lblOrgansFat.Visible = false;
 				ChildGrowCtrl.tbOrgansFat.Visible = false;
 			}
 
 			clsCheck = m_clsUserInfo.category.diet.check;
-			if( clsCheck.dCheck1 == (double)0 )
+			if( clsCheck.dCheck1 == 0 )
 			{
 				DietCtrl.lblBodyFat.Visible = false;
 				DietCtrl.tbBodyFat.Visible = false;
 				DietCtrl.cbOrange.Visible = false;
 			}
-			if( clsCheck.dCheck2 == (double)0 )
+			if( clsCheck.dCheck2 == 0 )
 			{
 				DietCtrl.lblOrgansFat.Visible = false;
 				DietCtrl.tbOrgansFat.Visible = false;
 			}
-			if( clsCheck.dCheck3 == (double)0 )
+			if( clsCheck.dCheck3 == 0 )
 			{
 				DietCtrl.lblMetabolicRate.Visible = false;
 				DietCtrl.tbMetabolicRate.Visible = false;
 			}
 			
 			clsCheck = m_clsUserInfo.category.metabolic.check;
-			if( clsCheck.dCheck1 == (double)0 )
+			if( clsCheck.dCheck1 == 0 )
 			{
 				MetabolicCtrl.lblBodyFat.Visible = false;
 				MetabolicCtrl.tbBodyFat.Visible = false;
 			}
-			if( clsCheck.dCheck2 == (double)0 )
+			if( clsCheck.dCheck2 == 0 )
 			{
 				MetabolicCtrl.lblOrgansFat.Visible = false;
 				MetabolicCtrl.tbOrgansFat.Visible = false;
 			}
-			if( clsCheck.dCheck3 == (double)0 )
+			if( clsCheck.dCheck3 == 0 )
 			{
 				MetabolicCtrl.lblMetabolicRate.Visible = false;
 				MetabolicCtrl.tbMetabolicRate.Visible = false;
@@ -2507,12 +2500,12 @@ namespace HomeHealthPromotion
 			
 			clsCheck = m_clsUserInfo.category.carePrevention.check;
 			CarePreventionCtrl.cbOrange.Visible = false;
-			if( clsCheck.dCheck1 == (double)0 )
+			if( clsCheck.dCheck1 == 0 )
 			{
 				CarePreventionCtrl.lblStayLong.Visible = false;
 				CarePreventionCtrl.tbStayLong.Visible = false;
 			}
-			if( clsCheck.dCheck2 == (double)0 )
+			if( clsCheck.dCheck2 == 0 )
 			{
 				CarePreventionCtrl.lblUpperBody.Visible = false;
 				CarePreventionCtrl.tbUpperBody.Visible = false;
@@ -2523,17 +2516,17 @@ namespace HomeHealthPromotion
 			LifeHabitCtrl.cbBlue.Visible   = false;
 			LifeHabitCtrl.cbOrange.Visible = false;
 			LifeHabitCtrl.cbGreen.Visible  = false;
-			if( clsCheck.dCheck1 == (double)0 )
+			if( clsCheck.dCheck1 == 0 )
 			{
 				LifeHabitCtrl.lblSteps.Visible   = false;
 				LifeHabitCtrl.tbSteps.Visible    = false;
 			}
-			if( clsCheck.dCheck2 == (double)0 )
+			if( clsCheck.dCheck2 == 0 )
 			{
 				LifeHabitCtrl.lblSmoking.Visible   = false;
 				LifeHabitCtrl.cbSmoking.Visible    = false;
 			}
-			if( clsCheck.dCheck3 == (double)0 )
+			if( clsCheck.dCheck3 == 0 )
 			{
 				LifeHabitCtrl.lblDrinking.Visible = false;
 				LifeHabitCtrl.cbDrinking.Visible  = false;
@@ -2570,7 +2563,6 @@ namespace HomeHealthPromotion
 			// 15日より前か後の判定
 			int yy=dtTo.Year;
 			int mm=dtTo.Month;
-			int dd=1;
 			if( dtTo.Day < 15 )
 			{
 				iTermChk = 0;
@@ -2640,7 +2632,7 @@ namespace HomeHealthPromotion
 						// trend is shown either.
 						if(iCnt < AppData.MIN_DATA_CNT)
 						{
-							dAve4[k] = (double)0;
+							dAve4[k] = 0;
 							if(k != 0)
 							{
 								continue;
@@ -2740,7 +2732,7 @@ namespace HomeHealthPromotion
 						}
 						if(iCnt < AppData.MIN_DATA_CNT)
 						{
-							dAve4[k] = (double)0;
+							dAve4[k] = 0;
 							if(k != 0)
 							{
 								continue;
@@ -2864,7 +2856,7 @@ namespace HomeHealthPromotion
 						}
 						if(iCnt < AppData.MIN_DATA_CNT)
 						{
-							dAve4[k] = (double)0;
+							dAve4[k] = 0;
 							if(k != 0)
 							{
 								continue;
@@ -3001,7 +2993,7 @@ namespace HomeHealthPromotion
 						}
 						if(iCnt < AppData.MIN_DATA_CNT)
 						{
-							dAve4[k] = (double)0;
+							dAve4[k] = 0;
 							if(k != 0)
 							{
 								continue;
@@ -3110,7 +3102,7 @@ namespace HomeHealthPromotion
 						}
 						if(iCnt < AppData.MIN_DATA_CNT)
 						{
-							dAve4[k] = (double)0;
+							dAve4[k] = 0;
 							if(k != 0)
 							{
 								continue;

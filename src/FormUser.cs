@@ -434,7 +434,7 @@ namespace HomeHealthPromotion
         /// <returns></returns>
         private double ChkParseDouble(string strInData, int iYuko)
         {
-            double dOut = (double)0;
+            double dOut = 0;
 
             try
             {

@@ -325,7 +325,7 @@ namespace HomeHealthPromotion
                 {
                     // Height is in centimetres, hence the factor 10000. For example, 60 kg at 160
                     // cm gives 60 / 25600 * 10000 = 23.44, shown as "23.4".
-                    dBmi = (double)dWeight / (dHeight * dHeight) * 10000;
+                    dBmi = dWeight / (dHeight * dHeight) * 10000;
 
                     tbBmi.Text = String.Format("{0:f1}", dBmi);
                 }
