@@ -11,11 +11,11 @@ namespace HomeHealthPromotion
         /// The third argument is stored as the lower limit dMin; callers must pass upper then
         /// lower.
         /// </summary>
-        public ClsGraphLine(string str, double max , double mix)
+        public ClsGraphLine(string str, double max , double min)
         {
             strTitle = str;
             dMax = max;
-            dMin = mix;
+            dMin = min;
 
         }
 

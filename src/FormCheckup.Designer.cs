@@ -97,8 +97,8 @@ namespace HomeHealthPromotion
             this.lblTg = new System.Windows.Forms.Label();
             this.tbTg = new System.Windows.Forms.TextBox();
             this.gbGlucidic = new System.Windows.Forms.GroupBox();
-            this.lblSuger = new System.Windows.Forms.Label();
-            this.cbSuger = new System.Windows.Forms.ComboBox();
+            this.lblSugar = new System.Windows.Forms.Label();
+            this.cbSugar = new System.Windows.Forms.ComboBox();
             this.lblAlbumin = new System.Windows.Forms.Label();
             this.cbAlbumin = new System.Windows.Forms.ComboBox();
             this.lblBlood = new System.Windows.Forms.Label();
@@ -904,31 +904,31 @@ namespace HomeHealthPromotion
             this.gbGlucidic.TabStop = false;
             this.gbGlucidic.Text = "糖質・脂質";
             // 
-            // lblSuger
+            // lblSugar
             // 
-            this.lblSuger.AutoSize = true;
-            this.lblSuger.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.lblSuger.Location = new System.Drawing.Point(10, 23);
-            this.lblSuger.Name = "lblSuger";
-            this.lblSuger.Size = new System.Drawing.Size(108, 12);
-            this.lblSuger.TabIndex = 70;
-            this.lblSuger.Text = "尿糖";
+            this.lblSugar.AutoSize = true;
+            this.lblSugar.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.lblSugar.Location = new System.Drawing.Point(10, 23);
+            this.lblSugar.Name = "lblSugar";
+            this.lblSugar.Size = new System.Drawing.Size(108, 12);
+            this.lblSugar.TabIndex = 70;
+            this.lblSugar.Text = "尿糖";
             // 
-            // cbSuger
+            // cbSugar
             // 
-            this.cbSuger.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSuger.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.cbSuger.FormattingEnabled = true;
-            this.cbSuger.Items.AddRange(new object[] {
+            this.cbSugar.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbSugar.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.cbSugar.FormattingEnabled = true;
+            this.cbSugar.Items.AddRange(new object[] {
             "－",
             "±",
             "＋",
             "２＋",
             "３＋"});
-            this.cbSuger.Location = new System.Drawing.Point(120, 20);
-            this.cbSuger.Name = "cbSuger";
-            this.cbSuger.Size = new System.Drawing.Size(70, 20);
-            this.cbSuger.TabIndex = 71;
+            this.cbSugar.Location = new System.Drawing.Point(120, 20);
+            this.cbSugar.Name = "cbSugar";
+            this.cbSugar.Size = new System.Drawing.Size(70, 20);
+            this.cbSugar.TabIndex = 71;
             // 
             // lblAlbumin
             // 
@@ -984,8 +984,8 @@ namespace HomeHealthPromotion
             // 
             // gbUrine
             // 
-            this.gbUrine.Controls.Add(this.lblSuger);
-            this.gbUrine.Controls.Add(this.cbSuger);
+            this.gbUrine.Controls.Add(this.lblSugar);
+            this.gbUrine.Controls.Add(this.cbSugar);
             this.gbUrine.Controls.Add(this.lblAlbumin);
             this.gbUrine.Controls.Add(this.cbAlbumin);
             this.gbUrine.Controls.Add(this.lblBlood);
@@ -1263,8 +1263,8 @@ namespace HomeHealthPromotion
         private System.Windows.Forms.Label lblTg;
         private System.Windows.Forms.TextBox tbTg;
         private System.Windows.Forms.GroupBox gbGlucidic;
-        private System.Windows.Forms.Label lblSuger;
-        private System.Windows.Forms.ComboBox cbSuger;
+        private System.Windows.Forms.Label lblSugar;
+        private System.Windows.Forms.ComboBox cbSugar;
         private System.Windows.Forms.Label lblAlbumin;
         private System.Windows.Forms.ComboBox cbAlbumin;
         private System.Windows.Forms.Label lblBlood;

@@ -88,7 +88,7 @@ namespace HomeHealthPromotion
             tbLdl.Text = ClsDateData.ToText(clsData.glucidic.dLdl);
             tbHdl.Text = ClsDateData.ToText(clsData.glucidic.dHdl);
             tbTg.Text = ClsDateData.ToText(clsData.glucidic.dTg);
-            cbSuger.SelectedIndex = clsData.urine.iSuger;
+            cbSugar.SelectedIndex = clsData.urine.iSugar;
             cbAlbumin.SelectedIndex = clsData.urine.iAlbumin;
             cbBlood.SelectedIndex = clsData.urine.iBlood;
             cbDigestive.SelectedIndex = clsData.another.iDigestive;
@@ -158,7 +158,7 @@ namespace HomeHealthPromotion
             clsData.glucidic.dLdl = ClsDateData.ToDouble(tbLdl.Text);
             clsData.glucidic.dHdl = ClsDateData.ToDouble(tbHdl.Text);
             clsData.glucidic.dTg = ClsDateData.ToDouble(tbTg.Text);
-            clsData.urine.iSuger = cbSuger.SelectedIndex;
+            clsData.urine.iSugar = cbSugar.SelectedIndex;
             clsData.urine.iAlbumin = cbAlbumin.SelectedIndex;
             clsData.urine.iBlood = cbBlood.SelectedIndex;
             clsData.another.iDigestive = cbDigestive.SelectedIndex;

@@ -1504,7 +1504,7 @@ namespace HomeHealthPromotion
 			calendarControl.SetSelectDay(System.DateTime.Today.Day,false);
 			// Passed by ref, so the graph gets the form's current user object.
 			GraphCtrlData.SetUserInfo( ref m_clsUserInfo );
-			SetGraphrData();
+			SetGraphData();
 			SetItemEnable();
 			JudgmentMessage();
 		}
@@ -1537,7 +1537,7 @@ namespace HomeHealthPromotion
 			SetCalendarData();
 			calendarControl.ClearSelDate();
 			calendarControl.SetSelectDay(System.DateTime.Today.Day,false);
-			SetGraphrData();
+			SetGraphData();
 			// Categories 5 and 6 have no numeric graph, so the memo panel is shown in its place.
 			if(m_iSelectCate == 5 || m_iSelectCate == 6)
 			{
@@ -1802,7 +1802,7 @@ namespace HomeHealthPromotion
 					case 7:
 						break;
 					}
-					SetGraphrData();
+					SetGraphData();
 				}
 									   
 			}
@@ -1812,7 +1812,7 @@ namespace HomeHealthPromotion
 		/// <summary>
 		/// グラフにデータをセットする
 		/// </summary>
-		private void SetGraphrData()
+		private void SetGraphData()
 		{
 			// Fixed buffers of 2000 entries. A category is assumed never to have more than 2000
 			// records inside the range, or the index runs past the end.
@@ -2126,7 +2126,7 @@ namespace HomeHealthPromotion
 			SetCalendarData();
 			this.calendarControl.SetDay( dtVal );
 			this.calendarControl.Refresh();
-			SetGraphrData();
+			SetGraphData();
 			JudgmentMessage();
 			// After the calendar is rebuilt, the selection index is refetched, so a newly added
 			// record can be deleted at once.
@@ -2265,7 +2265,7 @@ namespace HomeHealthPromotion
 			SetCalendarData();
 			this.calendarControl.SetDay( dtVal );
 			this.calendarControl.Refresh();
-			SetGraphrData();
+			SetGraphData();
 			JudgmentMessage();
 		}
 
@@ -2369,7 +2369,7 @@ namespace HomeHealthPromotion
 				m_iRangeMonth = 1;
 				break;
 			}
-			SetGraphrData();
+			SetGraphData();
 
 		}
 
@@ -2387,7 +2387,7 @@ namespace HomeHealthPromotion
 			string strStPrev = string.Format("{0:d}/{1:d2}/{2:d2}", stView.Year, stView.Month ,stView.Day );
 			string strEdPrev = string.Format("{0:d}/{1:d2}/{2:d2}", endView.Year, endView.Month ,endView.Day );
 			
-			m_formPrint.SetGraphBitamap( GraphCtrlData.GetBmp() ); 
+			m_formPrint.SetGraphBitmap( GraphCtrlData.GetBmp() ); 
 			m_formPrint.SetTitleData( strStPrev, strEdPrev );
 			m_formPrint.ShowDialog(this);
 

@@ -172,7 +172,7 @@ namespace HomeHealthPromotion
 
                 // In graph-only mode the page holds the titles and the bitmap. HasMorePages is
                 // never set, so the job is one page. m_Bitmap must have been set through
-                // SetGraphBitamap; when it is missing, the exception is logged by the catch below.
+                // SetGraphBitmap; when it is missing, the exception is logged by the catch below.
                 if (chkGraphPrint.Checked == true)
                 {
                     e.Graphics.DrawImage(m_Bitmap, e.MarginBounds.Left, startPoint.Y + 20);
@@ -390,7 +390,7 @@ namespace HomeHealthPromotion
 
             // There is one width for each strHeader slot. Slots a category does not fill stay at
             // width 0, which the grid raises to MinimumWidth, a narrow blank column.
-            int[] Weidth = new int[strHeader.Length];
+            int[] iWidth = new int[strHeader.Length];
 
 
             switch (m_SelectIdx)
@@ -405,7 +405,7 @@ namespace HomeHealthPromotion
                         for (int i = 0; i < strHeader.Length; i++)
                         {
                             strHeader[i] = "";
-                            Weidth[i] = 0;
+                            iWidth[i] = 0;
                         }
 
                         // The data array may be longer than the records it holds. The first null
@@ -506,20 +506,20 @@ namespace HomeHealthPromotion
                         {
                             dataGridView.Rows.Add(m_listDatas[i]);
                         }
-                        strHeader[0] = "日付"; Weidth[0] = 75;
-                        strHeader[1] = "身長(cm)"; Weidth[1] = 60;
-                        strHeader[2] = "体重(kg)"; Weidth[2] = 60;
-                        strHeader[3] = "頭囲(cm)"; Weidth[3] = 60;
-                        strHeader[4] = "胸囲(cm)"; Weidth[4] = 60;
-                        strHeader[5] = "授乳量"; Weidth[5] = 60;
-                        strHeader[6] = "離乳食量"; Weidth[6] = 60;
-                        strHeader[7] = "排便量"; Weidth[7] = 60;
+                        strHeader[0] = "日付"; iWidth[0] = 75;
+                        strHeader[1] = "身長(cm)"; iWidth[1] = 60;
+                        strHeader[2] = "体重(kg)"; iWidth[2] = 60;
+                        strHeader[3] = "頭囲(cm)"; iWidth[3] = 60;
+                        strHeader[4] = "胸囲(cm)"; iWidth[4] = 60;
+                        strHeader[5] = "授乳量"; iWidth[5] = 60;
+                        strHeader[6] = "離乳食量"; iWidth[6] = 60;
+                        strHeader[7] = "排便量"; iWidth[7] = 60;
                         // All 13 grid columns are rewritten, so that the headers and widths left
                         // from a previous category are cleared.
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
+                            dataGridView.Columns[j].Width = Math.Max(iWidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
                     break;
                 }
@@ -539,7 +539,7 @@ namespace HomeHealthPromotion
                         for (int i = 0; i < strHeader.Length; i++)
                         {
                             strHeader[i] = "";
-                            Weidth[i] = 0;
+                            iWidth[i] = 0;
                         }
 
                         for (int i = 0; i < clsChildGrowInfo.Length; i++)
@@ -613,32 +613,32 @@ namespace HomeHealthPromotion
                         {
                             dataGridView.Rows.Add(m_listDatas[i]);
                         }
-                        strHeader[0] = "日付"; Weidth[0] = 75;
-                        strHeader[1] = "身長(cm)"; Weidth[1] = 60;
-                        strHeader[2] = "体重(kg)"; Weidth[2] = 60;
-                        strHeader[3] = "座高(cm)"; Weidth[3] = 60;
-                        strHeader[4] = "握力(kgw)"; Weidth[4] = 70;
-                        strHeader[5] = "上体起こし(回/30秒)"; Weidth[5] = 115;
-                        strHeader[6] = "長座位体前屈(cm)"; Weidth[6] = 115;
+                        strHeader[0] = "日付"; iWidth[0] = 75;
+                        strHeader[1] = "身長(cm)"; iWidth[1] = 60;
+                        strHeader[2] = "体重(kg)"; iWidth[2] = 60;
+                        strHeader[3] = "座高(cm)"; iWidth[3] = 60;
+                        strHeader[4] = "握力(kgw)"; iWidth[4] = 70;
+                        strHeader[5] = "上体起こし(回/30秒)"; iWidth[5] = 115;
+                        strHeader[6] = "長座位体前屈(cm)"; iWidth[6] = 115;
 
                         // This repeats the packing used for the row data, so that each optional
                         // header lines up with its values.
                         addpos = 7;
                         if (check.dCheck1 != 0f)
                         {
-                            strHeader[addpos] = "体脂肪(%)"; Weidth[addpos] = 70;
+                            strHeader[addpos] = "体脂肪(%)"; iWidth[addpos] = 70;
                             addpos += 1;
                         }
                         if (check.dCheck2 != 0f)
                         {
-                            strHeader[addpos] = "内臓脂肪(%)"; Weidth[addpos] = 80;
+                            strHeader[addpos] = "内臓脂肪(%)"; iWidth[addpos] = 80;
                             addpos += 1;
                         }
 
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
+                            dataGridView.Columns[j].Width = Math.Max(iWidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         break;
@@ -658,7 +658,7 @@ namespace HomeHealthPromotion
                         for (int i = 0; i < strHeader.Length; i++)
                         {
                             strHeader[i] = "";
-                            Weidth[i] = 0;
+                            iWidth[i] = 0;
                         }
 
                         for (int i = 0; i < clsDietInfo.Length; i++)
@@ -730,34 +730,34 @@ namespace HomeHealthPromotion
                             dataGridView.Rows.Add(m_listDatas[i]);
                         }
 
-                        strHeader[0] = "日付"; Weidth[0] = 75;
-                        strHeader[1] = "体重(kg)"; Weidth[1] = 60;
-                        strHeader[2] = "ウエスト(cm)"; Weidth[2] = 80;
-                        strHeader[3] = "太股(cm)"; Weidth[3] = 60;
-                        strHeader[4] = "二の腕(cm)"; Weidth[4] = 70;
+                        strHeader[0] = "日付"; iWidth[0] = 75;
+                        strHeader[1] = "体重(kg)"; iWidth[1] = 60;
+                        strHeader[2] = "ウエスト(cm)"; iWidth[2] = 80;
+                        strHeader[3] = "太股(cm)"; iWidth[3] = 60;
+                        strHeader[4] = "二の腕(cm)"; iWidth[4] = 70;
                         // The header packing must follow the same check order as the row data
                         // above.
                         addpos = 5;
                         if (check.dCheck1 != 0f)
                         {
-                            strHeader[addpos] = "体脂肪(%)"; Weidth[addpos] = 70;
+                            strHeader[addpos] = "体脂肪(%)"; iWidth[addpos] = 70;
                             addpos += 1;
                         }
                         if (check.dCheck2 != 0f)
                         {
-                            strHeader[addpos] = "内臓脂肪(%)"; Weidth[addpos] = 80;
+                            strHeader[addpos] = "内臓脂肪(%)"; iWidth[addpos] = 80;
                             addpos += 1;
                         }
                         if (check.dCheck3 != 0f)
                         {
-                            strHeader[addpos] = "基礎代謝(kcal)"; Weidth[addpos] = 100;
+                            strHeader[addpos] = "基礎代謝(kcal)"; iWidth[addpos] = 100;
                             addpos += 1;
                         }
 
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
+                            dataGridView.Columns[j].Width = Math.Max(iWidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         break;
@@ -777,7 +777,7 @@ namespace HomeHealthPromotion
                         for (int i = 0; i < strHeader.Length; i++)
                         {
                             strHeader[i] = "";
-                            Weidth[i] = 0;
+                            iWidth[i] = 0;
                         }
 
                         for (int i = 0; i < clsMetabolicInfo.Length; i++)
@@ -852,33 +852,33 @@ namespace HomeHealthPromotion
                             dataGridView.Rows.Add(m_listDatas[i]);
                         }
 
-                        strHeader[0] = "日付"; Weidth[0] = 75;
-                        strHeader[1] = "体重(kg)"; Weidth[1] = 60;
-                        strHeader[2] = "腹囲(cm)"; Weidth[2] = 60;
-                        strHeader[3] = "血圧(高値)"; Weidth[3] = 75;
-                        strHeader[4] = "血圧(低値)"; Weidth[4] = 75;
-                        strHeader[5] = "脈拍(回/分)"; Weidth[5] = 75;
+                        strHeader[0] = "日付"; iWidth[0] = 75;
+                        strHeader[1] = "体重(kg)"; iWidth[1] = 60;
+                        strHeader[2] = "腹囲(cm)"; iWidth[2] = 60;
+                        strHeader[3] = "血圧(高値)"; iWidth[3] = 75;
+                        strHeader[4] = "血圧(低値)"; iWidth[4] = 75;
+                        strHeader[5] = "脈拍(回/分)"; iWidth[5] = 75;
                         // This matches the optional-column packing used for the metabolic rows.
                         addpos = 6;
                         if (check.dCheck1 != 0f)
                         {
-                            strHeader[addpos] = "体脂肪(%)"; Weidth[addpos] = 70;
+                            strHeader[addpos] = "体脂肪(%)"; iWidth[addpos] = 70;
                             addpos += 1;
                         }
                         if (check.dCheck2 != 0f)
                         {
-                            strHeader[addpos] = "内臓脂肪(%)"; Weidth[addpos] = 80;
+                            strHeader[addpos] = "内臓脂肪(%)"; iWidth[addpos] = 80;
                             addpos += 1;
                         }
                         if (check.dCheck3 != 0f)
                         {
-                            strHeader[addpos] = "基礎代謝(kcal)"; Weidth[addpos] = 100;
+                            strHeader[addpos] = "基礎代謝(kcal)"; iWidth[addpos] = 100;
                             addpos += 1;
                         }
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
+                            dataGridView.Columns[j].Width = Math.Max(iWidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         break;
@@ -896,7 +896,7 @@ namespace HomeHealthPromotion
                         for (int i = 0; i < strHeader.Length; i++)
                         {
                             strHeader[i] = "";
-                            Weidth[i] = 0;
+                            iWidth[i] = 0;
                         }
 
                         for (int i = 0; i < clsCarePreventionInfo.Length; i++)
@@ -965,28 +965,28 @@ namespace HomeHealthPromotion
                             dataGridView.Rows.Add(m_listDatas[i]);
                         }
 
-                        strHeader[0] = "日付"; Weidth[0] = 75;
-                        strHeader[1] = "体重(kg)"; Weidth[1] = 75;
-                        strHeader[2] = "血圧(高値)"; Weidth[2] = 75;
-                        strHeader[3] = "血圧(低値)"; Weidth[3] = 75;
-                        strHeader[4] = "脈拍(回/分)"; Weidth[4] = 75;
-                        strHeader[5] = "握力(kgw)"; Weidth[5] = 75;
+                        strHeader[0] = "日付"; iWidth[0] = 75;
+                        strHeader[1] = "体重(kg)"; iWidth[1] = 75;
+                        strHeader[2] = "血圧(高値)"; iWidth[2] = 75;
+                        strHeader[3] = "血圧(低値)"; iWidth[3] = 75;
+                        strHeader[4] = "脈拍(回/分)"; iWidth[4] = 75;
+                        strHeader[5] = "握力(kgw)"; iWidth[5] = 75;
                         // The order is dCheck2 then dCheck1, matching the row packing above.
                         addpos = 6;
                         if (check.dCheck2 != 0f)
                         {
-                            strHeader[addpos] = "開眼片足立ち(秒)"; Weidth[addpos] = 120;
+                            strHeader[addpos] = "開眼片足立ち(秒)"; iWidth[addpos] = 120;
                             addpos += 1;
                         }
                         if (check.dCheck1 != 0f)
                         {
-                            strHeader[addpos] = "長座体前屈(cm)"; Weidth[addpos] = 100;
+                            strHeader[addpos] = "長座体前屈(cm)"; iWidth[addpos] = 100;
                             addpos += 1;
                         }
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
+                            dataGridView.Columns[j].Width = Math.Max(iWidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         break;
@@ -1005,7 +1005,7 @@ namespace HomeHealthPromotion
                         for (int i = 0; i < strHeader.Length; i++)
                         {
                             strHeader[i] = "";
-                            Weidth[i] = 0;
+                            iWidth[i] = 0;
                         }
 
                         for (int i = 0; i < clsLifeHabitInfo.Length; i++)
@@ -1200,33 +1200,33 @@ namespace HomeHealthPromotion
                             dataGridView.Rows.Add(m_listDatas[i]);
                         }
 
-                        strHeader[0] = "日付"; Weidth[0] = 75;
-                        strHeader[1] = "食事(朝)"; Weidth[1] = 60;
-                        strHeader[2] = "食事(昼)"; Weidth[2] = 60;
-                        strHeader[3] = "食事(夜)"; Weidth[3] = 60;
-                        strHeader[4] = "食事の質"; Weidth[4] = 70;
-                        strHeader[5] = "運動量"; Weidth[5] = 70;
-                        strHeader[6] = "睡眠"; Weidth[6] = 70;
+                        strHeader[0] = "日付"; iWidth[0] = 75;
+                        strHeader[1] = "食事(朝)"; iWidth[1] = 60;
+                        strHeader[2] = "食事(昼)"; iWidth[2] = 60;
+                        strHeader[3] = "食事(夜)"; iWidth[3] = 60;
+                        strHeader[4] = "食事の質"; iWidth[4] = 70;
+                        strHeader[5] = "運動量"; iWidth[5] = 70;
+                        strHeader[6] = "睡眠"; iWidth[6] = 70;
                         addpos = 7;
                         if (check.dCheck1 != 0f)
                         {
-                            strHeader[addpos] = "歩数"; Weidth[addpos] = 60;
+                            strHeader[addpos] = "歩数"; iWidth[addpos] = 60;
                             addpos += 1;
                         }
                         if (check.dCheck2 != 0f)
                         {
-                            strHeader[addpos] = "喫煙"; Weidth[addpos] = 75;
+                            strHeader[addpos] = "喫煙"; iWidth[addpos] = 75;
                             addpos += 1;
                         }
                         if (check.dCheck3 != 0f)
                         {
-                            strHeader[addpos] = "飲酒"; Weidth[addpos] = 50;
+                            strHeader[addpos] = "飲酒"; iWidth[addpos] = 50;
                             addpos += 1;
                         }
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
+                            dataGridView.Columns[j].Width = Math.Max(iWidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         // Lifestyle data has no graph. Hiding the picture box and making the grid
@@ -1250,7 +1250,7 @@ namespace HomeHealthPromotion
                         for (int i = 0; i < strHeader.Length; i++)
                         {
                             strHeader[i] = "";
-                            Weidth[i] = 0;
+                            iWidth[i] = 0;
                         }
 
                         for (int i = 0; i < clsConditionInfo.Length; i++)
@@ -1331,23 +1331,23 @@ namespace HomeHealthPromotion
                             dataGridView.Rows.Add(m_listDatas[i]);
                         }
 
-                        strHeader[0] = "日付"; Weidth[0] = 75;
-                        strHeader[1] = "発熱"; Weidth[1] = 40;
-                        strHeader[2] = "頭痛"; Weidth[2] = 40;
-                        strHeader[3] = "首・肩痛"; Weidth[3] = 60;
-                        strHeader[4] = "胸痛"; Weidth[4] = 40;
-                        strHeader[5] = "息切れ"; Weidth[5] = 60;
-                        strHeader[6] = "めまい"; Weidth[6] = 60;
-                        strHeader[7] = "関節痛"; Weidth[7] = 60;
-                        strHeader[8] = "便秘"; Weidth[8] = 40;
-                        strHeader[9] = "気分が悪い"; Weidth[9] = 80;
-                        strHeader[10] = "下痢"; Weidth[10] = 40;
-                        strHeader[11] = "腹痛"; Weidth[11] = 40;
-                        strHeader[12] = "腰痛"; Weidth[12] = 40;
+                        strHeader[0] = "日付"; iWidth[0] = 75;
+                        strHeader[1] = "発熱"; iWidth[1] = 40;
+                        strHeader[2] = "頭痛"; iWidth[2] = 40;
+                        strHeader[3] = "首・肩痛"; iWidth[3] = 60;
+                        strHeader[4] = "胸痛"; iWidth[4] = 40;
+                        strHeader[5] = "息切れ"; iWidth[5] = 60;
+                        strHeader[6] = "めまい"; iWidth[6] = 60;
+                        strHeader[7] = "関節痛"; iWidth[7] = 60;
+                        strHeader[8] = "便秘"; iWidth[8] = 40;
+                        strHeader[9] = "気分が悪い"; iWidth[9] = 80;
+                        strHeader[10] = "下痢"; iWidth[10] = 40;
+                        strHeader[11] = "腹痛"; iWidth[11] = 40;
+                        strHeader[12] = "腰痛"; iWidth[12] = 40;
                         for (int j = 0; j < strHeader.Length; j++)
                         {
                             dataGridView.Columns[j].HeaderText = strHeader[j];
-                            dataGridView.Columns[j].Width = Math.Max(Weidth[j], dataGridView.Columns[j].MinimumWidth);
+                            dataGridView.Columns[j].Width = Math.Max(iWidth[j], dataGridView.Columns[j].MinimumWidth);
                         }
 
                         // The condition category has no graph either, so this uses the same layout
@@ -1440,7 +1440,7 @@ namespace HomeHealthPromotion
         /// This bitmap is used both in the preview box and on paper. The table-plus-graph print and
         /// graph-only print paths draw it without a null check.
         /// </summary>
-        public void SetGraphBitamap(Bitmap bmp)
+        public void SetGraphBitmap(Bitmap bmp)
         {
             m_Bitmap = bmp;
         }

@@ -12,7 +12,7 @@ namespace HomeHealthPromotion
         public  ClsUserInfo m_clsUserInfo;      
         private int m_iSelectCate;
 
-        private double[,] m_dDates;
+        private double[,] m_dData;
         private DateTime[] m_Dates;
         private DateTime[] m_RangeDate;
         
@@ -104,9 +104,9 @@ namespace HomeHealthPromotion
             return m_Bitmap;
         }
 
-        public void SetGraphData(double[,] dDate,DateTime[] Dates)
+        public void SetGraphData(double[,] dData,DateTime[] Dates)
         {
-            m_dDates = dDate;
+            m_dData = dData;
 
             m_Dates = Dates;
 
@@ -388,7 +388,7 @@ namespace HomeHealthPromotion
                     }
 
                     //値が0は飛ばす
-                    if (m_dDates[m_iLIdx, i] == 0)
+                    if (m_dData[m_iLIdx, i] == 0)
                     {
                         i++;
                         continue;
@@ -397,7 +397,7 @@ namespace HomeHealthPromotion
                     // This maps the value linearly between dMin (bottom edge) and dMax (top edge).
                     // For example, height 280 with margins 10/30 gives a 240-pixel plot. A value
                     // of 50 with min 20 and max 80 gives 250 - 30*240/60 = 130.
-                    curY = pboxGraph.Height - m_iMarginBottom - ((m_dDates[m_iLIdx, i] - clsGraphLine[m_iLIdx].dMin) * (pboxGraph.Height - m_iMarginTop - m_iMarginBottom) / (clsGraphLine[m_iLIdx].dMax - clsGraphLine[m_iLIdx].dMin));
+                    curY = pboxGraph.Height - m_iMarginBottom - ((m_dData[m_iLIdx, i] - clsGraphLine[m_iLIdx].dMin) * (pboxGraph.Height - m_iMarginTop - m_iMarginBottom) / (clsGraphLine[m_iLIdx].dMax - clsGraphLine[m_iLIdx].dMin));
                     if (curY == 0)
                     {
                         i++;
@@ -457,13 +457,13 @@ namespace HomeHealthPromotion
                         break;
                     }
                     //値が0は飛ばす
-                    if (m_dDates[m_iRIdx, i] == 0)
+                    if (m_dData[m_iRIdx, i] == 0)
                     {
                         i++;
                         continue;
                     }
 
-                    curY = pboxGraph.Height - m_iMarginBottom - ((m_dDates[m_iRIdx, i] - clsGraphLine[m_iRIdx].dMin) * (pboxGraph.Height - m_iMarginTop - m_iMarginBottom) / (clsGraphLine[m_iRIdx].dMax - clsGraphLine[m_iRIdx].dMin));
+                    curY = pboxGraph.Height - m_iMarginBottom - ((m_dData[m_iRIdx, i] - clsGraphLine[m_iRIdx].dMin) * (pboxGraph.Height - m_iMarginTop - m_iMarginBottom) / (clsGraphLine[m_iRIdx].dMax - clsGraphLine[m_iRIdx].dMin));
                     if (curY == 0)
                     {
                         i++;

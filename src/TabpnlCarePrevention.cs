@@ -335,7 +335,7 @@ namespace HomeHealthPromotion
                 }
 
                 // This also runs when BMI is 0, which clears the rating.
-                JugeBmi(dBmi);
+                JudgeBmi(dBmi);
             }
             catch (Exception ex)
             {
@@ -365,7 +365,7 @@ namespace HomeHealthPromotion
         /// ＢＭＩの判定
         /// </summary>
         /// <param name="dBmi"></param>
-        private void JugeBmi(double dBmi)
+        private void JudgeBmi(double dBmi)
         {
             // 0 means no BMI, so no rating is selected.
             if (dBmi != 0)

@@ -365,7 +365,7 @@ namespace HomeHealthPromotion
 
                 // Runs even when the index was cleared; dKaup stays 0 then, which clears the
                 // judgment.
-                JugeKaup(dKaup);
+                JudgeKaup(dKaup);
 
             }
 			catch (System.Exception ex)
@@ -390,7 +390,7 @@ namespace HomeHealthPromotion
     /// Maps the index to a category by cbKaupJudg item order: under 13, 13-15, 15-19, 19-22, 22 and
     /// over; each lower bound is inclusive.
     /// </summary>
-    private void JugeKaup(double dKaup)
+    private void JudgeKaup(double dKaup)
     {       
 		// 厚生労働省のカウプ指数による判定
         if (dKaup != 0)

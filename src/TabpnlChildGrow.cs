@@ -404,12 +404,12 @@ namespace HomeHealthPromotion
                 if (m_iAge < 20)
                 {
                     // ローレル指数
-                    JugeLaurel(_laurel);
+                    JudgeLaurel(_laurel);
                 }
                 else if (m_iAge >= 20)
                 {
                     // ＢＭＩ
-                    JugeBmi(_bmi);
+                    JudgeBmi(_bmi);
                 }
             }
             catch (Exception ex)
@@ -429,7 +429,7 @@ namespace HomeHealthPromotion
         /// ローレル指数判定
         /// </summary>
         /// <param name="dLaurel">ローレル指数</param>
-        private void JugeLaurel(double dLaurel)
+        private void JudgeLaurel(double dLaurel)
         {
             // Zero means no index was computed, so no category is selected.
             if (dLaurel != 0.0)
@@ -482,7 +482,7 @@ namespace HomeHealthPromotion
         /// BMI判定
         /// </summary>
         /// <param name="dBmi">BMI</param>
-        private void JugeBmi(double dBmi)
+        private void JudgeBmi(double dBmi)
         {
             if (dBmi != 0.0)
             {

@@ -409,11 +409,11 @@ namespace HomeHealthPromotion
 				// earlier is left as it is.
 				if(m_iAge > 5 && m_iAge < 20)
 				{
-					JugeLaurel(dLaurel);
+					JudgeLaurel(dLaurel);
 				}
 				else if(m_iAge >= 20)
 				{
-					JugeBmi(dBmi);
+					JudgeBmi(dBmi);
 				}
 
 
@@ -480,7 +480,7 @@ namespace HomeHealthPromotion
 		/// Rohrer bands map onto the five cbBmiJudg items: &lt;100, 100–115, 115–145, 145–160,
 		/// 160+. Zero clears the rating.
 		/// </summary>
-		private void JugeLaurel(double dLaurel)
+		private void JudgeLaurel(double dLaurel)
 		{
 			if(dLaurel != 0)
 			{
@@ -530,7 +530,7 @@ namespace HomeHealthPromotion
 		/// BMI never selects item 0; under 18.5 already maps to item 1. The bands are 18.5, 25 and
 		/// 30.
 		/// </summary>
-		private void JugeBmi(double dBmi)
+		private void JudgeBmi(double dBmi)
 		{
 			if(dBmi != 0)
 			{

@@ -347,7 +347,7 @@ namespace HomeHealthPromotion
 				}
 				dHeight = m_dHeight;
 				// With no height or a zero weight, the BMI box is cleared and dBmi stays 0, which
-				// JugeBmi treats as no judgement.
+				// JudgeBmi treats as no judgement.
 				if (dWeight != 0.0 && dHeight != 0.0)
 				{
 					// Height is in centimetres, hence the factor 10000. For example, 60 kg at 170
@@ -359,7 +359,7 @@ namespace HomeHealthPromotion
 				{
 					tbBmi.Text = "";
 				}
-				JugeBmi(dBmi);
+				JudgeBmi(dBmi);
 			}
 			catch (Exception eTrace)
 			{
@@ -382,7 +382,7 @@ namespace HomeHealthPromotion
 		/// BMI判定
 		/// </summary>
 		/// <param name="dBmi">ＢＭＩ指数</param>
-		private void JugeBmi(double dBmi)
+		private void JudgeBmi(double dBmi)
 		{
 			// Index 0 of the list is never chosen. Any BMI below 18.5 maps to index 1.
 			if (dBmi != 0.0)

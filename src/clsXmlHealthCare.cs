@@ -149,14 +149,14 @@ namespace HomeHealthPromotion
     public class Urine
     {
         [XmlAttribute("Suger")]
-        public int iSuger { get; set; }
+        public int iSugar { get; set; }
         [XmlAttribute("Albumin")]
         public int iAlbumin { get; set; }
         [XmlAttribute("Blood")]
         public int iBlood { get; set; }
         public Urine()
         {
-            iSuger = -1;
+            iSugar = -1;
             iAlbumin = -1;
             iBlood = -1;
         }

@@ -72,7 +72,7 @@ namespace HomeHealthPromotion.Tests
             Assert.Equal(170.5, arrSaved[1].general.dHeight);
             Assert.Equal(5.6, arrSaved[1].glucidic.dA1c);
             Assert.Equal(2, arrSaved[1].urine.iAlbumin);
-            Assert.Equal(-1, arrSaved[1].urine.iSuger);
+            Assert.Equal(-1, arrSaved[1].urine.iSugar);
             Assert.Equal("再検査なし", arrSaved[1].strData);
 
             InDialog<FormCheckup>(frmMain, "grbtnCheckup", fc =>
