@@ -280,10 +280,8 @@ namespace HomeHealthPromotion
 
                             if (int.Parse(strGetDate[0]) == 1)
                             {
-                                // iSelectRow holds the column index and iSelectCol holds the row
-                                // index, which matches Rows[iSelectCol].Cells[iSelectRow] below.
-                                iSelectRow = iCol;
-                                iSelectCol = iRow;
+                                iSelectRow = iRow;
+                                iSelectCol = iCol;
 
                                 // Stops at the cell for day 1. The check after the inner loop then
                                 // ends the outer loop as well.
@@ -302,13 +300,13 @@ namespace HomeHealthPromotion
                 // CellBackColor only restores the weekend and white colours.
                 if ((iSelectRow >= 0) && (iSelectCol >= 0))
                 {
-                    this.DGViewMain.Rows[iSelectCol].Cells[iSelectRow].Selected = true;
+                    this.DGViewMain.Rows[iSelectRow].Cells[iSelectCol].Selected = true;
                     // 選択中の日も１日にする
                     m_SelectDate = m_DispDate;
                 }
 
                 // Arguments are row then column, as CellBackColor expects.
-                CellBackColor(iSelectCol, iSelectRow);
+                CellBackColor(iSelectRow, iSelectCol);
             }
             catch (Exception ex)
             {
@@ -343,13 +341,11 @@ namespace HomeHealthPromotion
 
             try
             {
-                // iCol walks the 6 week rows and iRow walks the 7 weekday columns, the reverse of
-                // what the names suggest.
-                for (iCol = 0; iCol < 6; iCol++)
+                for (iRow = 0; iRow < 6; iRow++)
                 {
-                    for (iRow = 0; iRow < 7; iRow++)
+                    for (iCol = 0; iCol < 7; iCol++)
                     {
-                        strValue = this.DGViewMain.Rows[iCol].Cells[iRow].Value.ToString();
+                        strValue = this.DGViewMain.Rows[iRow].Cells[iCol].Value.ToString();
                         strGetDate = strValue.Split('\n');
 
                         // The day is matched as text on the part before '\n'. Blank cells give ""
@@ -363,11 +359,11 @@ namespace HomeHealthPromotion
                             if (bSelected == false)
                             {
                                 // 選択状態でない場合は指定の日を選択する
-                                this.DGViewMain.Rows[iCol].Cells[iRow].Selected = true;
+                                this.DGViewMain.Rows[iRow].Cells[iCol].Selected = true;
                             }
 
                             // セルのバックカラーを変更する
-                            CellBackColor(iCol, iRow);
+                            CellBackColor(iRow, iCol);
 
                             // 選択中の日を保存する
                             m_SelectDate = new DateTime(m_DispDate.Year, m_DispDate.Month, iDay);
@@ -405,12 +401,12 @@ namespace HomeHealthPromotion
             int iRow = 0;
             int iCol = 0;
 
-            for (iCol = 0; iCol < 6; iCol++)
+            for (iRow = 0; iRow < 6; iRow++)
             {
-                for (iRow = 0; iRow < 7; iRow++)
+                for (iCol = 0; iCol < 7; iCol++)
                 {
                     // 選択中のフラグを切り替える
-                    this.DGViewMain.Rows[iCol].Cells[iRow].Selected = bSelected;
+                    this.DGViewMain.Rows[iRow].Cells[iCol].Selected = bSelected;
                 }
             }
         }
