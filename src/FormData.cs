@@ -109,7 +109,7 @@ namespace HomeHealthPromotion
 		public ClsDataInfoXml  m_clsDataInfoXml;
 		private ClsGraphLine[] clsGraphLine;
 		public  int    m_iSelectData;
-		private bool   m_bPrintStop;
+		private bool   m_bPaintStop;
 		private int    m_iRangeMonth;
 		public  string m_strMessage1;
 		public  string m_strMessage2;
@@ -1446,7 +1446,7 @@ namespace HomeHealthPromotion
 			m_iSelectRow    = -1;
 			m_iSelectCol    = -1;
 			m_iSelectData   = -1;
-			m_bPrintStop    = false;
+			m_bPaintStop    = false;
 			m_iRangeMonth   = 1;
 			m_strMessage1   = "";
 			m_strMessage2   = "";
@@ -1757,7 +1757,7 @@ namespace HomeHealthPromotion
 		{
 			// While the month buttons move the calendar, paint events must not reload the tab
 			// panels or the graph.
-			if(!m_bPrintStop)
+			if(!m_bPaintStop)
 			{
 				int iRow = this.calendarControl.DGViewMain.CurrentCell.RowIndex;
 				int iCol = this.calendarControl.DGViewMain.CurrentCell.ColumnIndex;
@@ -2296,14 +2296,14 @@ namespace HomeHealthPromotion
 		/// <param name="e"></param>
 		private void grbtnPrev_Click(object sender, System.EventArgs e)
 		{
-			m_bPrintStop = true;
+			m_bPaintStop = true;
 			// Setting -1 makes the next paint after the month change count as a new cell, so the
 			// panels reload for the new month.
 			m_iSelectRow = -1;
 			m_iSelectCol = -1;
 			calendarControl.btnPrev_Click( sender, e);
 			// The flag is cleared before Refresh, so the refresh paint performs that reload.
-			m_bPrintStop = false;
+			m_bPaintStop = false;
 			this.calendarControl.Refresh();
 		}
 
@@ -2314,11 +2314,11 @@ namespace HomeHealthPromotion
 		/// <param name="e"></param>
 		private void grbtnNext_Click(object sender, System.EventArgs e)
 		{
-			m_bPrintStop=true;
+			m_bPaintStop=true;
 			m_iSelectRow = -1;
 			m_iSelectCol = -1;
 			calendarControl.btnNext_Click( sender, e);
-			m_bPrintStop = false;
+			m_bPaintStop = false;
 			this.calendarControl.Refresh();
 		}
 
@@ -2395,11 +2395,11 @@ namespace HomeHealthPromotion
 		/// <summary>
 		/// グラフのインデクスを設定して再描画
 		/// </summary>
-		/// <param name="iLIdc"></param>
-		/// <param name="iRIndx"></param>
-		public void ChgGraphData( int iLIdc, int iRIndx )
+		/// <param name="iLIdx"></param>
+		/// <param name="iRIdx"></param>
+		public void ChgGraphData( int iLIdx, int iRIdx )
 		{
-			GraphCtrlData.SetGraphIdx( iLIdc, iRIndx );
+			GraphCtrlData.SetGraphIdx( iLIdx, iRIdx );
 			GraphCtrlData.DrawGraph();
 
 		}
@@ -2543,7 +2543,7 @@ namespace HomeHealthPromotion
 			m_strMessage3 = "";
 			m_strMessage4 = "";
 
-			string ssBMS;
+			string strJudge;
 			double dAve = 0;
 			int    iCnt = 0;
 			int    iBPCnt = 0;
@@ -2652,29 +2652,29 @@ namespace HomeHealthPromotion
 					{
 						if(dAve4[0] < 13)
 						{
-							ssBMS = "やせ過ぎ";
+							strJudge = "やせ過ぎ";
 						}
 						else if(dAve4[0] >= 13 && dAve4[0] < 15)
 						{
-							ssBMS = "やせぎみ";
+							strJudge = "やせぎみ";
 						}
 						else if(dAve4[0] >= 15 && dAve4[0] < 19)
 						{
-							ssBMS = "標準";
+							strJudge = "標準";
 						}
 						else if(dAve4[0] >= 19 && dAve4[0] < 22)
 						{
-							ssBMS = "太りぎみ";
+							strJudge = "太りぎみ";
 						}
 						else if(dAve4[0] >= 22)
 						{
-							ssBMS = "太り過ぎ";
+							strJudge = "太り過ぎ";
 						}
 						else
 						{
-							ssBMS = "";
+							strJudge = "";
 						}
-						m_strMessage2 = string.Format("カウプ指数の平均は{0:f}（{1:s}）です。",dAve4[0],ssBMS);
+						m_strMessage2 = string.Format("カウプ指数の平均は{0:f}（{1:s}）です。",dAve4[0],strJudge);
 					}
 					iCnt = 0;
 					dAve = 0;
@@ -2755,53 +2755,53 @@ namespace HomeHealthPromotion
 						{
 							if(dAve4[0] < 100)
 							{
-								ssBMS = "やせ過ぎ";
+								strJudge = "やせ過ぎ";
 							}
 							else if(dAve4[0] >= 100 && dAve4[0] < 115)
 							{
-								ssBMS = "やせぎみ";
+								strJudge = "やせぎみ";
 							}
 							else if(dAve4[0] >= 115 && dAve4[0] < 145)
 							{
-								ssBMS = "標準";
+								strJudge = "標準";
 							}
 							else if(dAve4[0] >= 145 && dAve4[0] < 160)
 							{
-								ssBMS = "太りぎみ";
+								strJudge = "太りぎみ";
 							}
 							else if(dAve4[0] >= 160)
 							{
-								ssBMS = "太り過ぎ";
+								strJudge = "太り過ぎ";
 							}
 							else
 							{
-								ssBMS = "";
+								strJudge = "";
 							}
-							m_strMessage2 = string.Format("ローレル指数の平均は{0:f}（{1:s}）です。",dAve4[0],ssBMS);
+							m_strMessage2 = string.Format("ローレル指数の平均は{0:f}（{1:s}）です。",dAve4[0],strJudge);
 						}
 						else
 						{
 							if(dAve4[0] < 18.5)
 							{
-								ssBMS = "やせぎみ";
+								strJudge = "やせぎみ";
 							}
 							else if(dAve4[0] >= 18.5 && dAve4[0] < 25)
 							{
-								ssBMS = "標準";
+								strJudge = "標準";
 							}
 							else if(dAve4[0] >= 25 && dAve4[0] < 30)
 							{
-								ssBMS = "太りぎみ";
+								strJudge = "太りぎみ";
 							}
 							else if(dAve4[0] >= 30)
 							{
-								ssBMS = "太り過ぎ";
+								strJudge = "太り過ぎ";
 							}
 							else
 							{
-								ssBMS = "";
+								strJudge = "";
 							}
-							m_strMessage2 = string.Format("ＢＭＩ指数の平均は{0:f}（{1:s}）です。",dAve4[0],ssBMS);
+							m_strMessage2 = string.Format("ＢＭＩ指数の平均は{0:f}（{1:s}）です。",dAve4[0],strJudge);
 						}
 					}
 					iCnt = 0;
@@ -2876,53 +2876,53 @@ namespace HomeHealthPromotion
 						{
 							if(dAve4[0] < 100)
 							{
-								ssBMS = "やせ過ぎ";
+								strJudge = "やせ過ぎ";
 							}
 							else if(dAve4[0] >= 100 && dAve4[0] < 115)
 							{
-								ssBMS = "やせぎみ";
+								strJudge = "やせぎみ";
 							}
 							else if(dAve4[0] >= 115 && dAve4[0] < 145)
 							{
-								ssBMS = "標準";
+								strJudge = "標準";
 							}
 							else if(dAve4[0] >= 145 && dAve4[0] < 160)
 							{
-								ssBMS = "太りぎみ";
+								strJudge = "太りぎみ";
 							}
 							else if(dAve4[0] >= 160)
 							{
-								ssBMS = "太り過ぎ";
+								strJudge = "太り過ぎ";
 							}
 							else
 							{
-								ssBMS = "";
+								strJudge = "";
 							}
-							m_strMessage2 = string.Format("ローレル指数の平均は{0:f}（{1:s}）です。",dAve4[0],ssBMS);
+							m_strMessage2 = string.Format("ローレル指数の平均は{0:f}（{1:s}）です。",dAve4[0],strJudge);
 						}
 						else
 						{
 							if(dAve4[0] < 18.5)
 							{
-								ssBMS = "やせぎみ";
+								strJudge = "やせぎみ";
 							}
 							else if(dAve4[0] >= 18.5 && dAve4[0] < 25)
 							{
-								ssBMS = "標準";
+								strJudge = "標準";
 							}
 							else if(dAve4[0] >= 25 && dAve4[0] < 30)
 							{
-								ssBMS = "太りぎみ";
+								strJudge = "太りぎみ";
 							}
 							else if(dAve4[0] >= 30)
 							{
-								ssBMS = "太り過ぎ";
+								strJudge = "太り過ぎ";
 							}
 							else
 							{
-								ssBMS = "";
+								strJudge = "";
 							}
-							m_strMessage2 = string.Format("ＢＭＩ指数の平均は{0:f}（{1:s}）です。",dAve4[0],ssBMS);
+							m_strMessage2 = string.Format("ＢＭＩ指数の平均は{0:f}（{1:s}）です。",dAve4[0],strJudge);
 						}
 					}
 					iCnt = 0;
@@ -3011,25 +3011,25 @@ namespace HomeHealthPromotion
 					{
 						if(dAve4[0] < 18.5)
 						{
-							ssBMS = "やせぎみ";
+							strJudge = "やせぎみ";
 						}
 						else if(dAve4[0] >= 18.5 && dAve4[0] < 25)
 						{
-							ssBMS = "標準";
+							strJudge = "標準";
 						}
 						else if(dAve4[0] >= 25 && dAve4[0] < 30)
 						{
-							ssBMS = "太りぎみ";
+							strJudge = "太りぎみ";
 						}
 						else if(dAve4[0] >= 30)
 						{
-							ssBMS = "太り過ぎ";
+							strJudge = "太り過ぎ";
 						}
 						else
 						{
-							ssBMS = "";
+							strJudge = "";
 						}
-						m_strMessage2 = string.Format("ＢＭＩ指数の平均は{0:f}（{1:s}）です。",dAve4[0],ssBMS);
+						m_strMessage2 = string.Format("ＢＭＩ指数の平均は{0:f}（{1:s}）です。",dAve4[0],strJudge);
 						// The high-pressure note needs more than 2 high days. Example: 10 readings
 						// with 3 at or above 130 gives "3 of 10".
 						if(iBPCnt > 2)
