@@ -21,7 +21,7 @@ namespace HomeHealthPromotion
         #region「印刷用」
 
         private int[] cellWidth; // 印刷テーブル幅
-        private int gridWidh;    // 印刷横幅
+        private int gridWidth;    // 印刷横幅
         private int pointX;      // 印刷先頭X座標
         private int pointY;      // 印刷先頭Y座標
         private int rowPos;      // 印刷位置
@@ -118,15 +118,15 @@ namespace HomeHealthPromotion
             // The 50-unit drop below half the top margin leaves room for the title line, which is
             // drawn at pointY - 50 (user and category) and pointY - 34 (date range).
             pointY = (e.MarginBounds.Top / 2) +50;  //印刷開始位置縦
-            gridWidh = 0;
+            gridWidth = 0;
             for (int j = 0; j < cellWidth.Length; j++)
             {
-                gridWidh += cellWidth[j];
+                gridWidth += cellWidth[j];
             }
             // startPoint and stopPoint mark the horizontal rule at the top of the current row.
             // Both move down by one row height after each row.
             Point startPoint = new Point(pointX, pointY);//横線 開始座標
-            Point stopPoint = new Point(gridWidh + pointX, pointY);//横線 終了座標
+            Point stopPoint = new Point(gridWidth + pointX, pointY);//横線 終了座標
 
             // y_startPoint and y_stopPoint span one row height and step right by one column width
             // for each vertical rule.
@@ -350,7 +350,7 @@ namespace HomeHealthPromotion
             // rowPos is reset to -1 so that the next print or preview starts again from the header
             // row.
             rowPos = -1;
-            gridWidh = 0;
+            gridWidth = 0;
         }
 
         /// <summary>
@@ -363,7 +363,7 @@ namespace HomeHealthPromotion
             // This reset is needed as well as the one in EndPrint, because rowPos is a field that
             // starts at 0. Without it, the first print job would skip the header row.
             rowPos = -1;
-            gridWidh = 0;
+            gridWidth = 0;
         }
 
         /// <summary>
@@ -1482,9 +1482,9 @@ namespace HomeHealthPromotion
             // Each character is counted as 2 bytes, so the result is true only when every
             // character takes 2 bytes in Shift_JIS. For example, "あい" gives 4 = 4, which is true,
             // and "aい" gives 4 ≠ 3, which is false. Line breaks are removed before counting.
-            int isu1 = str.Replace("\r\n", "").Length * 2;
-            int isu2 = System.Text.Encoding.GetEncoding("Shift_JIS").GetByteCount(str.Replace("\r\n", ""));
-            if (isu1 != isu2)
+            int iWideStr = str.Replace("\r\n", "").Length * 2;
+            int iByteCount = System.Text.Encoding.GetEncoding("Shift_JIS").GetByteCount(str.Replace("\r\n", ""));
+            if (iWideStr != iByteCount)
             {
                 return false;
             }

@@ -45,7 +45,7 @@ namespace HomeHealthPromotion
             InitializeComponent();
 
             //画面色変更
-            this.BackColor = Color.FromName("LightCyan");
+            this.BackColor = Color.FromName(AppData.FORMBACK_COLOR);
 
             // The order of these arrays must match the button and label Tags and the saved slots,
             // from index 0 to 7.
