@@ -243,12 +243,12 @@ namespace HomeHealthPromotion
             {
                 System.Diagnostics.Trace.WriteLine("---------------------------------");
                 System.Diagnostics.Trace.WriteLine("例外がスローされました。詳細は次の通り。");
-                string tstrErr = "";
-                tstrErr = String.Format("例外のメッセージ  {0:s}", ex.Message);
-                System.Diagnostics.Trace.WriteLine(tstrErr);
+                string strErr = "";
+                strErr = String.Format("例外のメッセージ  {0:s}", ex.Message);
+                System.Diagnostics.Trace.WriteLine(strErr);
 
-                tstrErr = String.Format("スタックトレース  {0:s}", ex.StackTrace);
-                System.Diagnostics.Trace.WriteLine(tstrErr);
+                strErr = String.Format("スタックトレース  {0:s}", ex.StackTrace);
+                System.Diagnostics.Trace.WriteLine(strErr);
 
                 System.Diagnostics.Trace.WriteLine("---------------------------------");
 
@@ -341,12 +341,12 @@ namespace HomeHealthPromotion
             {
                 System.Diagnostics.Trace.WriteLine("---------------------------------");
                 System.Diagnostics.Trace.WriteLine("例外がスローされました。詳細は次の通り。");
-                string tstrErr = "";
-                tstrErr = String.Format("例外のメッセージ  {0:s}", ex.Message);
-                System.Diagnostics.Trace.WriteLine(tstrErr);
+                string strErr = "";
+                strErr = String.Format("例外のメッセージ  {0:s}", ex.Message);
+                System.Diagnostics.Trace.WriteLine(strErr);
 
-                tstrErr = String.Format("スタックトレース  {0:s}", ex.StackTrace);
-                System.Diagnostics.Trace.WriteLine(tstrErr);
+                strErr = String.Format("スタックトレース  {0:s}", ex.StackTrace);
+                System.Diagnostics.Trace.WriteLine(strErr);
 
                 System.Diagnostics.Trace.WriteLine("---------------------------------");
             }
